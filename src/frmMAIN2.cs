@@ -1,0 +1,500 @@
+using System;
+using System.Linq;
+using System.Drawing;
+using System.Windows.Forms;
+using System.IO;
+
+using System.Security.Cryptography;
+
+
+
+using JalbeRel.Properties;
+
+namespace JalbeRel
+{
+    public partial class frmMain2 : Form
+    {
+        #region variables 
+
+        int SelectedIteminList = 1881;
+        string FileNameinList = "";
+        string findnxt = "";
+        long Totalsizeinlist = 0;
+        int FindNext;
+
+        public static string fileName = "";
+        public static string fileCRC32 = "";
+        public static string fileMD5 = "";
+        public static string fileSHA1 = "";
+
+
+        ColumnSorter m_lstColumnSorter = new ColumnSorter();
+
+
+
+        #endregion variables
+
+        #region controls
+
+        private System.ComponentModel.IContainer components;
+        private System.Windows.Forms.Panel pnlTopMenu;
+        private System.Windows.Forms.Panel pnlmenu;
+        private System.Windows.Forms.StatusStrip statusStrip1;
+        private System.Windows.Forms.TableLayoutPanel tpnlBottunMenu;
+        private System.Windows.Forms.MenuStrip menuStrip1;
+        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem markAllToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem reverseMarkToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem markNoneToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
+        private System.Windows.Forms.ToolStripMenuItem findToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem findNextToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem tutorialToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem shellIntegrationToolStripMenuItem;
+        private System.Windows.Forms.TableLayoutPanel pnltPath;
+        private System.Windows.Forms.SplitContainer pnlsplitLostTree;
+        private System.Windows.Forms.TreeView tvList;
+        private System.Windows.Forms.ListView lstvFiles;
+        private System.Windows.Forms.ToolStripStatusLabel tssl01;
+        private System.Windows.Forms.ColumnHeader chRank;
+        private System.Windows.Forms.ColumnHeader chFileName;
+        private System.Windows.Forms.ColumnHeader chSize;
+        private System.Windows.Forms.ColumnHeader chCRC32;
+        private System.Windows.Forms.ColumnHeader chMD5;
+        private System.Windows.Forms.ToolStripStatusLabel tssl02;
+        private System.Windows.Forms.ColumnHeader chSHA1;
+        private System.Windows.Forms.ToolStripStatusLabel tssl03;
+        private System.Windows.Forms.TreeView dirsTreeView;
+        private System.Windows.Forms.ImageList imageList1;
+        private System.Windows.Forms.ToolStripStatusLabel tsslTotalSize;
+        private System.Windows.Forms.Panel panel1;
+        private System.Windows.Forms.TableLayoutPanel tlpnlPath;
+        private System.Windows.Forms.TextBox txtPath;
+        private System.Windows.Forms.Button btnOpen;
+        private System.Windows.Forms.Panel pnlLeftDown;
+        private System.Windows.Forms.Panel pnlRighDown;
+        private System.Windows.Forms.Panel pnlLeftUp;
+        private System.Windows.Forms.Panel pnlRightUp;
+        private System.Windows.Forms.TextBox txtFolderName;
+        private System.Windows.Forms.Label lblFolderName;
+        private System.Windows.Forms.TextBox txtExtentions;
+        private System.Windows.Forms.Label lblExtensiont;
+        private System.Windows.Forms.ContextMenuStrip ctxtstrpListview;
+        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem openLocationToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
+        private System.Windows.Forms.ToolStripMenuItem checkCRC32ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem checkMD5ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem checkSHA1ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
+        private System.Windows.Forms.ToolStripMenuItem removeSelectedToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem removeAllToolStripMenuItem;
+        private System.Windows.Forms.ProgressBar progressBar1;
+        private System.ComponentModel.BackgroundWorker bkwHash;
+        private System.ComponentModel.BackgroundWorker bkwHashSHA1;
+        private System.Windows.Forms.ToolStripMenuItem copyToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem nameToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sizeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cRC32ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem mD5ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem sHA1ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
+        private System.Windows.Forms.PictureBox picBoxMakeFolder;
+        private System.Windows.Forms.PictureBox picboxRemove;
+        private System.Windows.Forms.PictureBox picboxSearch;
+        private System.Windows.Forms.PictureBox picboxMoveFile;
+        private System.Windows.Forms.PictureBox picboxRefresh;
+        private System.Windows.Forms.PictureBox picboxmarkAll;
+        private System.Windows.Forms.CheckBox chboxMoveAllToOne;
+        private System.Windows.Forms.CheckBox chboxOnlySelected;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
+        private System.Windows.Forms.ToolStripMenuItem copyAllToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem allNamesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem allSizesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem allCRC32ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem allMD5ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem allSHA1ToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
+        private System.Windows.Forms.ToolStripMenuItem compareHASHToolStripMenuItem;
+        private System.Windows.Forms.PictureBox picbxCompare;
+        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem compareHASHToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem stringToHASHToolStripMenuItem;
+        private System.Windows.Forms.ContextMenuStrip ctxtNotifu;
+        private System.Windows.Forms.ToolStripMenuItem openPFOToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
+        private System.Windows.Forms.ToolStripMenuItem compareHASHToolStripMenuItem2;
+        private System.Windows.Forms.ToolStripMenuItem hASHGeneratorToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
+        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
+        private System.Windows.Forms.NotifyIcon mynotifyIcon;
+        private System.Windows.Forms.ToolTip frmTip;
+        private System.Windows.Forms.Button btnCancelProcess;
+        private System.ComponentModel.BackgroundWorker bkwCRC;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator11;
+        private System.Windows.Forms.ToolStripMenuItem nameSizeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
+        private System.Windows.Forms.ToolStripMenuItem markedNamesSizeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cRC32ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem mD5ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripMenuItem sHA1ToolStripMenuItem1;
+        private System.Windows.Forms.ToolStripSeparator toolStripSeparator12;
+        private System.Windows.Forms.ToolStripMenuItem aparatToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem youtubeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem specialFeaturesToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cookLinkFromMarkedFileToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem makeEmptyFileToolStripMenuItem1;
+
+        #endregion controls
+
+        public frmMain2()
+        {
+            InitializeComponent();
+        }
+
+        private void label1_Click(object sender, EventArgs e)
+        {
+
+        }
+     
+        /// <summary>
+        /// Adds one root node per logical drive, with an icon chosen by drive type. Fixed and
+        /// removable drives fall to the default branch and share the NoRootDirectory icon.
+        /// Subfolders are not read here; they load on first expand.
+        /// </summary>
+        public void GetlistDrives()
+        {
+            string[] drivers = Environment.GetLogicalDrives();
+            DriveInfo[] driversList = DriveInfo.GetDrives();
+
+            foreach (string s in drivers)
+            {
+                DriveInfo driversInfo = new DriveInfo(s);
+                int images;
+                switch (driversInfo.DriveType)
+                {
+                    case DriveType.CDRom:
+                        images = 27;
+
+                        break;
+                    case DriveType.Network:
+                        images = 26;
+
+                        break;
+                    case DriveType.NoRootDirectory:
+                        images = 25;
+                        break;
+                    case DriveType.Unknown:
+                        images = 24;
+                        break;
+                    default:
+                        images = 25;
+                        break;
+
+                }
+
+
+                // The node text keeps only the drive letter and colon, for example "C:" from
+                // "C:\". The full root stays in Tag because BeforeExpand lists subfolders from
+                // Tag, not from the text.
+                TreeNode nodes = new TreeNode(s.Substring(0, 2), images, images);
+                nodes.Tag = s;
+
+                
+
+
+
+                // Only ready drives get the "*" placeholder child. That child makes the node show
+                // an expander without reading the disk now. A drive that isn't ready, such as an
+                // empty CD drive, shows no expander.
+                if (driversInfo.IsReady == true)
+                {
+                    nodes.Nodes.Add("*"); // can add second node, but no need do so, becourse all drivers is in root folder
+                }
+                int catalogindex = dirsTreeView.Nodes.Add(nodes);
+            }
+        }
+        
+        private void frmMain2_Load(object sender, EventArgs e)
+        {
+            
+            
+
+            
+            txtExtentions.Text = Properties.Settings.Default.ExtensiontText;
+            GetlistDrives();
+            LoadFileFromExplorer();
+        }
+
+        /// <summary>
+        /// Loads subfolders lazily. A node whose only child is the "*" placeholder gets that child
+        /// replaced by its real subfolders on first expand. After that the first child is a real
+        /// folder, so expanding again reads nothing.
+        /// </summary>
+        private void dirsTreeView_BeforeExpand(object sender, TreeViewCancelEventArgs e)
+        {
+
+            
+            if (e.Node.Nodes.Count > 0)
+            {
+                if (e.Node.Nodes[0].Text == "*")
+                   
+                {
+                    // There is a beginning "*". Add the correct subdirectories " e.e. ~Node :MyDisk (D:) & Path:D:\" ------
+                    if (e.Node.Nodes[0].Tag == null)
+                    {
+                       
+                        e.Node.Nodes.Clear();
+                        
+                        // This call reads the folder in Tag, for example "C:\". It sits outside
+                        // the try below, so anything it throws leaves this handler.
+                        string[] Dir = System.IO.Directory.GetDirectories(e.Node.Tag.ToString()); //  -- for. eg e.Node.Tag = "C:\"   string[] oDir = =  {"C:\Program Files", 
+                                                                                                    //                                                         "C:\Users"  , 
+                                                                                                    //                                                         "C:\Windows" } 
+
+
+                        
+                        foreach (string dir in Dir) // string dir = "C:\Program Files"
+                        {
+                            //Get list of Directorys
+
+                            DirectoryInfo oDirInfo = new System.IO.DirectoryInfo(dir);
+                            TreeNode oNode = new TreeNode(oDirInfo.Name, 23, 23);
+
+
+                            try
+                            {
+                                
+                                // The path is stored before GetDirectories runs. A folder that
+                                // fails to open still keeps its path in Tag.
+                                oNode.Tag = dir;
+
+                            
+                              
+
+                                // A child folder gets its own "*" placeholder only when it has
+                                // subfolders, so leaf folders show no expander.
+                                if (oDirInfo.GetDirectories().Count()> 0)
+                                {
+                                    TreeNode txt = oNode.Nodes.Add(null, "*", 23, 23);
+                                }
+
+                            }
+
+                            catch (UnauthorizedAccessException)
+                            {
+                                
+                                // A folder that can't be read gets icons 24 and 25 and no
+                                // placeholder, so it can't be expanded.
+                                oNode.ImageIndex = 24;
+                                oNode.SelectedImageIndex = 25;
+
+                            }
+                            catch (Exception m)
+                            {
+
+
+                                // Errors other than access denial are shown, and the loop goes on
+                                // with the next folder.
+                                MessageBox.Show(m.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Question);
+
+                            }
+                            finally
+                            {
+
+                                // This runs in finally, so every subfolder is added to the tree
+                                // even when reading it failed.
+                                int dirindex = e.Node.Nodes.Add(oNode);
+
+                            }
+                        }
+                    }
+
+                }
+            }
+
+
+
+        }
+
+        private void dirsTreeView_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
+        {
+
+
+
+        }
+
+
+
+        private void dirsTreeView_AfterSelect(object sender, TreeViewEventArgs e)
+        {
+            if (dirsTreeView.SelectedNode == null)
+            {
+                return;
+            }
+
+            // FullPath joins the node texts with the tree's path separator, so "C:" then "Users"
+            // gives "C:\Users". A drive root on its own yields just "C:", which Windows reads as
+            // the current directory on that drive, so a separator is appended below.
+            txtPath.Text = dirsTreeView.SelectedNode.FullPath.ToString();
+            if (txtPath.Text.EndsWith(@":")) 
+            {
+                // This literal is verbatim, so both backslashes are appended and "C:" becomes
+                // "C:\\".
+                txtPath.Text += @"\\";
+            }
+            OpenFilesFromDir();
+
+        }
+
+        private void tlpnlPath_Paint(object sender, PaintEventArgs e)
+        {
+         
+
+        }
+
+
+
+        /// <summary>
+        /// Keeps the mask shown in the status bar in step with the extension box as the user types.
+        /// </summary>
+        private void txtExtentions_TextChanged(object sender, EventArgs e)
+        {
+
+            tssl03.Text = "Mask: " + txtExtentions.Text.Trim();
+
+        }
+
+        /// <summary>
+        /// Fills the list with the files in txtPath that match "*." plus the extension, for example
+        /// "*.txt" for "txt". The count, the found count and the total size in the status bar are
+        /// rebuilt every time. Any failure in reading the folder is shown as a warning, and the
+        /// status bar is still updated with whatever was listed before the failure.
+        /// </summary>
+        public void OpenFilesFromDir()
+        {
+            
+            // The list is cleared first, so numbering and the running total start over for each
+            // folder.
+            lstvFiles.Items.Clear();
+            int i = 1;
+
+
+            try
+
+            {
+                DirectoryInfo DirInfo = new DirectoryInfo(txtPath.Text.Trim());
+                FileInfo[] Files = DirInfo.GetFiles("*." + txtExtentions.Text.Trim());
+
+
+                foreach (FileInfo file in Files)
+                {
+
+                    var listViewItem = new ListViewItem(new[] { "", "", "", "", "", "" });
+                    var subItems = listViewItem.SubItems;
+                  
+
+
+                    
+                    subItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Tag = i.ToString();
+                    listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Text = i.ToString();
+
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Tag = file.ToString();
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Text = file.ToString();
+                                       
+
+                     // Totalsizeinlist adds up exact byte counts across the loop. The list column
+                     // shows the rounded kilobyte value, but the total is built from bytes.
+                     long filesizebyte = new FileInfo(txtPath.Text.Trim() + @"\" + file.ToString()).Length;
+                     Totalsizeinlist = Totalsizeinlist + new FileInfo(txtPath.Text.Trim() + @"\" +  file.ToString()).Length;
+
+                     // file.Length / 1024 is integer division and is done before the float
+                     // conversion, so sizes are truncated to whole kilobytes. For example, 1500
+                     // bytes shows as 1 and 1023 bytes as 0.
+                     float filesize = file.Length / 1024;
+
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Tag = Convert.ToDouble(filesize);
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Text = filesize.ToString("") + "";
+
+
+
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Tag = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Text = "";
+
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Tag = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Text = "";
+
+
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Tag = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Text = "";
+
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Tag = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Text = "";
+
+                    // i numbers the files in the order GetFiles returns them. RecountListItems
+                    // renumbers them after sorting.
+                    i = i + 1;
+                    lstvFiles.Items.Add(listViewItem);
+                }
+                // The sorter is attached only after all items are added, so the list is not sorted
+                // again on every Add.
+                lstvFiles.ListViewItemSorter = m_lstColumnSorter;
+                // Once the sorter is in place the display order can change, so the number column
+                // is rebuilt to run 1..n top to bottom.
+                RecountListItems();
+
+            }
+
+            catch (Exception ex)
+            {
+
+                DialogResult Question1 = MessageBox.Show(ex.Message.ToString(), "Open Files Error " , MessageBoxButtons.OK, MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1);
+            }
+
+
+
+           // When the text already holds "Marked:", the new count is appended to the existing text
+           // instead of replacing it.
+           if (tssl01.Text.Contains("Marked:"))
+            { tssl01.Text =  tssl01.Text + "Marked:" + lstvFiles.Items.Count.ToString() + " files , ";
+            }
+            else
+            {
+                tssl01.Text = lstvFiles.Items.Count.ToString() + " files , ";
+            }
+            
+
+            tssl02.Text = "Founded:" + lstvFiles.Items.Count;
+            tsslTotalSize.Text = "Size of marked files " + GetSizeReadable(Totalsizeinlist);
+            // The total is reset after it is shown, so the next listing does not add onto this
+            // folder's size.
+            Totalsizeinlist = 0;
+
+        }
+
+
+        /// <summary>
+        /// Writes 1..n into the first column in the current display order. Call it after any sort
+        /// or removal so the numbers stay consecutive. An empty list is left unchanged.
+        /// </summary>
+        private void RecountListItems()
+        {
+            int i = 0;
+            while (i < lstvFiles.Items.Count)
+            {
+                lstvFiles.Items[i].SubItems[0].Text = (i + 1).ToString();
+                i = i + 1;
+            }
+
+        }
+
+
+    }
+}

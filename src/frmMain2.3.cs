@@ -1,0 +1,86 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using System.IO;
+using System.Media;
+
+namespace JalbeRel
+{
+    public partial class frmMain2 : Form
+    {
+        /// <summary>
+        /// Creates one folder per listed file under txtPath, either for every item or only for the
+        /// checked ones, and shows the count in tssl01.
+        /// </summary>
+        private void MakeFolder()
+        {
+            // Cleared first so a failed or cancelled run leaves no count from an earlier run.
+            tssl01.Text = "";
+
+            int i = 0;
+
+            // Stops before touching the disk when the extension box is empty or holds only a dot.
+            if (txtExtentions.Text == "" || txtExtentions.Text == ".")
+            {
+                MessageBox.Show("Are you sure you want the following extention" + txtExtentions.Text + "\nPlease try again with a proper extention.", "INFO", MessageBoxButtons.OK, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1);
+                return;
+
+            }
+            if (chboxOnlySelected.Checked == false)
+            {
+                // The first exception ends the loop. Folders made before it stay on disk, and the
+                // status stays blank.
+                try
+                {
+                    foreach (ListViewItem m_item in lstvFiles.Items)
+                    {
+                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[2].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[3].Text), "")))
+                        {
+                            Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[5].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[6].Text), ""));
+                            // Counts only folders this run asked to create, so folders that
+                            // already existed are not counted.
+                            i = i + 1;
+                        }
+                    }
+                    tssl01.Text = i.ToString() + " Folders created.";
+                }
+                catch (Exception ex)
+                {
+                    DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                }
+            }
+            
+            else if (chboxOnlySelected.Checked == true)
+            {
+                // With nothing checked, the status explains why nothing was made instead of
+                // reporting "0 Folders created."
+                if (lstvFiles.CheckedItems.Count < 1)
+                {
+                    tssl01.Text = "Sorry! 0 folders are created. Check atleast one file to proceed. ";
+                    return;
+                }
+                try
+                {
+                    foreach (ListViewItem m_item in lstvFiles.CheckedItems)
+                    {
+                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[2].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[3].Text), "")))
+                        {
+                            DirectoryInfo d = Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[5].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[6].Text), ""));
+                            i = i + 1;
+                        }
+                    }
+                    tssl01.Text = i.ToString() + " Folders created.";
+                }
+                catch (Exception ex)
+                {
+                    DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                }
+            }
+        }
+
+        private void picBoxMakeFolder_Click(object sender, EventArgs e)
+        {
+            MakeFolder();
+        }
+    }
+}

@@ -1,0 +1,458 @@
+using System;
+using System.ComponentModel;
+using System.IO;
+using System.Reflection;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using System.Xml;
+
+namespace JalbeRel
+{
+    public partial class frmMain2 : Form
+    {     
+        /// <summary>
+        /// Restores the window from the tray and hides the tray icon, so the icon only appears
+        /// while the form is hidden.
+        /// </summary>
+        private void openPFOToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Show();
+
+            WindowState = FormWindowState.Normal;
+            mynotifyIcon.Visible = false;
+        }      
+
+        private void compareHASHToolStripMenuItem2_Click(object sender, EventArgs e)
+        {
+            tssl01.Text = "";
+
+            frmHASHCompare hASH = new frmHASHCompare();
+            hASH.ShowDialog();
+        }
+
+        private void hASHGeneratorToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tssl01.Text = "";
+            
+            frmStringHash hash = new frmStringHash();
+            DialogResult res = hash.ShowDialog();
+        }
+
+        private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            tssl01.Text = "";
+            frmAbout fr = new frmAbout();
+            fr.ShowDialog(this);   
+        }
+
+        private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            Application.Exit();
+        }
+
+        private void lstvFiles_ItemSelectionChanged(object sender, ListViewItemSelectionChangedEventArgs e)
+        {
+
+        }
+
+        /// <summary>
+        /// This sends a cancel request to all three workers. Each one stops only when it next
+        /// checks CancellationPending.
+        /// </summary>
+        private void btnCancelProcess_Click(object sender, EventArgs e)
+        {
+            tssl01.Text = "CANCELLED";
+            bkwHash.CancelAsync();
+            bkwHashSHA1.CancelAsync();
+            bkwCRC.CancelAsync();
+        }
+
+        private void bkwCRC_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // The argument is the full file path, made from the folder text box plus the list
+            // item's name column.
+            var path = e.Argument.ToString();
+            Int64 totalBytes = 0;
+
+            btnCancelProcess.Invoke((MethodInvoker)(() =>
+            {
+                btnCancelProcess.Enabled = true;
+            }));
+
+            double completedBytes = 0;
+            progressBar1.Invoke((MethodInvoker)delegate
+            {
+                progressBar1.Style = ProgressBarStyle.Marquee;
+                progressBar1.MarqueeAnimationSpeed = 30;
+            });
+            var crc32 = new Crc32();
+            String hash = String.Empty;
+            try {                 
+                // Files are opened with File.Open and the default sharing, so a file another
+                // process holds for writing fails. That exception is caught below and shown in a
+                // dialog.
+                using (System.IO.FileStream fs = System.IO.File.Open(path, System.IO.FileMode.Open))
+                {
+                    totalBytes = fs.Length;
+                    // The whole checksum is computed here before the loop starts. The loop below
+                    // only formats the result bytes, so cancelling stops the hex string from being
+                    // built, not the file read.
+                    byte[] hashBytes = crc32.ComputeHash(fs);                   
+                    foreach (byte b in hashBytes)
+                    {
+                        if (bkwCRC.CancellationPending)
+                        {
+                            e.Cancel = true;
+                            break;
+                        }
+                        hash += b.ToString("X2").ToLower();
+                        // Progress is driven by the values of the result bytes, not by how much of
+                        // the file has been read. For example, a 1000-byte file whose checksum
+                        // bytes sum to 600 reports 60%.
+                        completedBytes += b;
+                        (sender as System.ComponentModel.BackgroundWorker).ReportProgress((int)((double)completedBytes / totalBytes * 100));
+                    }
+                }
+                e.Result = hash.ToString();
+
+            }catch(Exception ex)
+            {
+                // On failure e.Result is never set. The completed handler still appends "CRC32: "
+                // to the row, with an empty value after it.
+                MessageBox.Show(ex.ToString(), "EXCEPTION",MessageBoxButtons.OK, MessageBoxIcon.Error);
+                progressBar1.Invoke((MethodInvoker)delegate
+                {
+                    progressBar1.Value = 100;
+                });
+            }           
+        }
+
+        /// <summary>
+        /// ReportProgress already raises this event on the UI thread. The Invoke still works there,
+        /// because Invoke runs directly when called from the owning thread.
+        /// </summary>
+        private void bkwCRC_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            progressBar1.Invoke((MethodInvoker)delegate
+            {
+                progressBar1.Value = e.ProgressPercentage;
+            });
+        }
+
+        private void bkwCRC_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Cancelled)
+            {
+                statusStrip1.Invoke((MethodInvoker)(() =>
+                {
+                    tssl01.Text = "CANCELLED";
+                }));
+            }
+            else
+            {
+                statusStrip1.Invoke((MethodInvoker)(() =>
+                {
+                    tssl01.Text = "Completed!";
+                }));
+                lstvFiles.Invoke((MethodInvoker)delegate
+                {
+
+                    // The text is written to the row captured in SelectedIteminList when the job
+                    // started. A change of selection while hashing does not move the result to
+                    // another row.
+                    lstvFiles.Items[SelectedIteminList].SubItems[0].Text = lstvFiles.Items[SelectedIteminList].SubItems[0].Text + Environment.NewLine + "CRC32: " + e.Result;
+
+                });
+                
+            }
+            // Resets the bar from marquee back to an empty block bar, whatever the outcome, so the
+            // next run starts clean.
+            progressBar1.Invoke((MethodInvoker)delegate
+            {
+                progressBar1.Style = ProgressBarStyle.Blocks;
+                progressBar1.Value = 0;
+            });
+            btnCancelProcess.Invoke((MethodInvoker)(() =>
+            {
+                btnCancelProcess.Enabled = false;
+            }));
+        }
+
+        private void nameSizeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tssl01.Text = "";
+            if (lstvFiles.Items.Count > 0 && lstvFiles.SelectedItems.Count > 0) {
+
+                if (CopyExtentionsOrNot()) { //Copy withExtentions
+                    Clipboard.SetText(lstvFiles.SelectedItems[0].SubItems[2].Text + "   -   " + lstvFiles.SelectedItems[0].SubItems[4].Text);
+                }
+                else //Copy WithoutExtentions
+                {
+                    var fullName = lstvFiles.SelectedItems[0].SubItems[2].Text;
+                    // The text after the last dot is treated as the extension. A name with no dot
+                    // is copied whole, and a name like ".gitignore" becomes empty.
+                    var nameWithoutExt = fullName.LastIndexOf('.');
+                    if (nameWithoutExt < 0)
+                        nameWithoutExt = fullName.Length;
+
+                    Clipboard.SetText(fullName.Substring(0, nameWithoutExt) + "   -   " + lstvFiles.SelectedItems[0].SubItems[4].Text);
+                }                    
+                  
+                tssl01.Text = "Copied !";
+            }
+        }
+
+        private void markedNamesSizeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (lstvFiles.CheckedItems.Count > 0) {
+
+                string strCopyList = "";
+                string strName = "";
+
+                if (CopyExtentionsOrNot()) //WithExtension
+                {
+                    foreach (ListViewItem item in lstvFiles.CheckedItems)
+                    {
+                        // Each marked file goes on its own line as "name   -   size". The size
+                        // comes from the fifth column.
+                        strCopyList = strCopyList + item.SubItems[2].Text + "   -   " + item.SubItems[4].Text + Environment.NewLine;
+                    }
+                    Clipboard.SetText(strCopyList);
+                }
+                else //Without Extension
+                {
+                    foreach (ListViewItem item in lstvFiles.CheckedItems)
+                    {
+                        strName = item.SubItems[2].Text;
+                        var nameWithoutExt = strName.LastIndexOf('.');
+                        if (nameWithoutExt < 0)
+                            nameWithoutExt = strName.Length;
+                        strCopyList = strCopyList + strName.Substring(0, nameWithoutExt) + "   -   " + item.SubItems[4].Text + Environment.NewLine;
+                    }
+                    Clipboard.SetText(strCopyList);
+                }               
+                tssl01.Text = "Copied !";
+            }
+            else
+            {
+                tssl01.Text = "Select Files !";
+            }
+        }
+        private void cRC32ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (txtPath.Text != "") {
+
+                if (lstvFiles.SelectedItems.Count > 0)
+                {
+                    // The "CRC32: " suffix that earlier runs appended is removed before the text
+                    // is compared with "DIRECTORY".
+                    if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nCRC32: ", "") == "DIRECTORY")
+                    {
+                        tssl01.Text = "Selected Item can'be count !";
+                        bkwHash.Dispose();
+                        return;
+                    }
+
+                    tssl01.Text = "Counting. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[2].Text + " - " + lstvFiles.SelectedItems[0].SubItems[3].Text;
+
+                    // The index is stored before the worker starts, so the completed handler knows
+                    // which row to update.
+                    SelectedIteminList = lstvFiles.SelectedIndices[0];
+
+                    // RunWorkerAsync throws if this worker is still busy with an earlier file.
+                    bkwCRC.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    return;
+                }             
+            }
+            tssl01.Text = "Please select folder !";
+        }
+
+        private void mD5ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {
+            if (txtPath.Text != "") {
+
+                if (lstvFiles.SelectedItems.Count > 0)
+                {
+                    if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nMD5: ", "") == "DIRECTORY")
+                    {
+                        tssl01.Text = "Selected Item can'be count !";
+                        bkwHash.Dispose();
+                        return;
+                    }
+
+                    tssl01.Text = "Counting MD5. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[2].Text + " - " + lstvFiles.SelectedItems[0].SubItems[3].Text;
+
+                    SelectedIteminList = lstvFiles.SelectedIndices[0];
+
+                    bkwHash.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    return;
+                }                
+            }
+            tssl01.Text = "Please select folder !";
+        }
+
+        private void sHA1ToolStripMenuItem1_Click(object sender, EventArgs e)
+        {          
+            if (txtPath.Text != "") {
+
+                if (lstvFiles.SelectedItems.Count > 0)
+                {
+                    if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nMD5: ", "") == "DIRECTORY")
+                    {
+                        tssl01.Text = "Selected Item can'be count !";
+                        bkwHashSHA1.Dispose();
+                        return;
+                    }
+
+                    tssl01.Text = "Counting SHA-1. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[2].Text + " - " + lstvFiles.SelectedItems[0].SubItems[3].Text;
+
+                    SelectedIteminList = lstvFiles.SelectedIndices[0];
+
+                    bkwHashSHA1.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    return;
+                }                
+            }
+            tssl01.Text = "Please select folder !";
+        }
+
+        private void aparatToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("https://aparat.com/ExampleChannel");
+        }
+
+        private void youtubeToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            System.Diagnostics.Process.Start("https://www.youtube.com/channel/EXAMPLE_CHANNEL_ID");
+        }
+
+        private void makeEmptyFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+        }
+
+        /// <summary>
+        /// Reads the update feed and compares its latestVersion with this assembly's version. Any
+        /// read or parse failure is swallowed, so newVersion stays null. Version.CompareTo(null)
+        /// returns a positive value, so a null newVersion never triggers the prompt.
+        /// </summary>
+        private void CheckForUpdateStart()
+        {
+            Version newVersion = null;
+            String baseURI = "";
+            XmlTextReader xmlReader = new XmlTextReader("https://updates.example/Download/HashAndMake_Update.xml");
+            xmlReader.DtdProcessing = DtdProcessing.Prohibit;
+            try
+            {
+                XmlNodeType nType = xmlReader.MoveToContent(); ;
+
+                string feature = "";
+
+                if (nType == XmlNodeType.Element && xmlReader.Name == "appInfo")
+                {
+                    while (xmlReader.Read())
+                    {
+                        if (xmlReader.NodeType == XmlNodeType.Element)
+                        {
+                            feature = xmlReader.Name;
+                        }
+                        else
+                        {
+                            if ((xmlReader.NodeType == XmlNodeType.Text) && (xmlReader.HasValue))
+                            {
+                                // Text nodes are matched to the most recent element name. Only
+                                // latestVersion and BaseURI are kept, and a later occurrence of
+                                // either overwrites an earlier one.
+                                switch (feature)
+                                {
+                                    case "latestVersion":
+                                        newVersion = new Version(xmlReader.Value);
+                                        break;
+                                    case "BaseURI":
+                                        baseURI = xmlReader.Value;
+                                        break;                                    
+                                }
+                            }
+                        }
+                    }
+                }
+            }
+            catch (Exception)
+            {
+
+            }
+            finally
+            {
+                xmlReader.Close();
+            }
+
+            if (Assembly.GetExecutingAssembly().GetName().Version.CompareTo(newVersion) < 0)
+            {
+                var title = "Update Notification";
+                var question = "New version is available, Do you want Download it?";
+
+                // This may run off the UI thread. In that case the message box is marshalled
+                // through Invoke, so it is owned by the form and its result comes back to this
+                // thread.
+                if (this.InvokeRequired)
+                {
+                    if (DialogResult.Yes == (DialogResult)this.Invoke(new Func<DialogResult>((() => MessageBox.Show(this, question, title, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1))))){
+                        // The link from the feed is opened only when it parses as an absolute http
+                        // or https address. Any other scheme is ignored, even after the user
+                        // answers Yes.
+                        if (IsWebAddress(baseURI))
+                            System.Diagnostics.Process.Start(baseURI);
+                    }
+                }
+                else {
+                    if (DialogResult.Yes == MessageBox.Show(this, question, title, MessageBoxButtons.YesNo, MessageBoxIcon.Asterisk, MessageBoxDefaultButton.Button1)) {
+                        if (IsWebAddress(baseURI))
+                            System.Diagnostics.Process.Start(baseURI);
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// True only for an absolute URI whose scheme is http or https. An empty or relative string
+        /// returns false.
+        /// </summary>
+        private static bool IsWebAddress(string address)
+        {
+            Uri uri;
+            return Uri.TryCreate(address, UriKind.Absolute, out uri)
+                && (uri.Scheme == Uri.UriSchemeHttp || uri.Scheme == Uri.UriSchemeHttps);
+        }
+
+        private void cookLinkFromMarkedFileToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            tssl01.Text = "";
+
+            int index = lstvFiles.Items.Count;
+
+            string strCopyList = "";
+
+            if (lstvFiles.Items.Count > 0)
+            {
+                if (lstvFiles.CheckedItems.Count > 0)
+                {
+                    FrmGetLink frm = new FrmGetLink();
+                    DialogResult result = frm.ShowDialog();
+
+
+                    foreach (ListViewItem item in lstvFiles.CheckedItems)
+                    {
+                        // The link is the base URL from FrmGetLink followed by the file name,
+                        // escaped. The dialog's result is not checked, so the links are built even
+                        // if the dialog is cancelled.
+                        strCopyList = strCopyList + Uri.EscapeUriString(FrmGetLink.CustomURL + item.SubItems[2].Text) + Environment.NewLine;
+                    }
+                                   
+
+                    Clipboard.SetText(strCopyList);
+                    tssl01.Text = "Copied !";
+                    return;
+                }
+            }
+            tssl01.Text = "Select Files !";
+        }
+    }
+}
