@@ -40,9 +40,8 @@ namespace JalbeRel
 
         private void frmHASHCompare_Load(object sender, EventArgs e)
         {
-            // All six text boxes start disabled, and none of the handlers shown enables them.
-            // Their text changes only through this load step, the case buttons and the clear
-            // button.
+            // All six text boxes start disabled; each mode's click enables the pair of its mode,
+            // and All enables all six.
             txtCRC32.Enabled = false;
             txtUserCRC32.Enabled = false;
             txtMD5.Enabled = false;
@@ -233,8 +232,8 @@ namespace JalbeRel
         /// </summary>
         private void rdobtnCRC32_Click(object sender, EventArgs e)
         {
-            txtCRC32.Enabled = false;
-            txtUserCRC32.Enabled = false;
+            txtCRC32.Enabled = true;
+            txtUserCRC32.Enabled = true;
             txtMD5.Enabled = false;
             txtUserMD5.Enabled = false;
             txtSHA1.Enabled = false;
@@ -250,8 +249,8 @@ namespace JalbeRel
         {
             txtCRC32.Enabled = false;
             txtUserCRC32.Enabled = false;
-            txtMD5.Enabled = false;
-            txtUserMD5.Enabled = false;
+            txtMD5.Enabled = true;
+            txtUserMD5.Enabled = true;
             txtSHA1.Enabled = false;
             txtUserSHA1.Enabled = false;
 
@@ -266,8 +265,8 @@ namespace JalbeRel
             txtUserCRC32.Enabled = false;
             txtMD5.Enabled = false;
             txtUserMD5.Enabled = false;
-            txtSHA1.Enabled = false;
-            txtUserSHA1.Enabled = false;
+            txtSHA1.Enabled = true;
+            txtUserSHA1.Enabled = true;
 
             rdobtntoLower.Checked = false;
             rdobtnUpper.Checked = false;
@@ -276,12 +275,12 @@ namespace JalbeRel
 
         private void rdbtnAll_Click(object sender, EventArgs e)
         {
-            txtCRC32.Enabled = false;
-            txtUserCRC32.Enabled = false;
-            txtMD5.Enabled = false;
-            txtUserMD5.Enabled = false;
-            txtSHA1.Enabled = false;
-            txtUserSHA1.Enabled = false;
+            txtCRC32.Enabled = true;
+            txtUserCRC32.Enabled = true;
+            txtMD5.Enabled = true;
+            txtUserMD5.Enabled = true;
+            txtSHA1.Enabled = true;
+            txtUserSHA1.Enabled = true;
 
             rdobtntoLower.Checked = false;
             rdobtnUpper.Checked = false;

@@ -36,122 +36,6 @@ namespace JalbeRel
 
         #region controls
 
-        private System.ComponentModel.IContainer components;
-        private System.Windows.Forms.Panel pnlTopMenu;
-        private System.Windows.Forms.Panel pnlmenu;
-        private System.Windows.Forms.StatusStrip statusStrip1;
-        private System.Windows.Forms.TableLayoutPanel tpnlBottunMenu;
-        private System.Windows.Forms.MenuStrip menuStrip1;
-        private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem editToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem markAllToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem reverseMarkToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem markNoneToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator1;
-        private System.Windows.Forms.ToolStripMenuItem findToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem findNextToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem tutorialToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem shellIntegrationToolStripMenuItem;
-        private System.Windows.Forms.TableLayoutPanel pnltPath;
-        private System.Windows.Forms.SplitContainer pnlsplitLostTree;
-        private System.Windows.Forms.TreeView tvList;
-        private System.Windows.Forms.ListView lstvFiles;
-        private System.Windows.Forms.ToolStripStatusLabel tssl01;
-        private System.Windows.Forms.ColumnHeader chRank;
-        private System.Windows.Forms.ColumnHeader chFileName;
-        private System.Windows.Forms.ColumnHeader chSize;
-        private System.Windows.Forms.ColumnHeader chCRC32;
-        private System.Windows.Forms.ColumnHeader chMD5;
-        private System.Windows.Forms.ToolStripStatusLabel tssl02;
-        private System.Windows.Forms.ColumnHeader chSHA1;
-        private System.Windows.Forms.ToolStripStatusLabel tssl03;
-        private System.Windows.Forms.TreeView dirsTreeView;
-        private System.Windows.Forms.ImageList imageList1;
-        private System.Windows.Forms.ToolStripStatusLabel tsslTotalSize;
-        private System.Windows.Forms.Panel panel1;
-        private System.Windows.Forms.TableLayoutPanel tlpnlPath;
-        private System.Windows.Forms.TextBox txtPath;
-        private System.Windows.Forms.Button btnOpen;
-        private System.Windows.Forms.Panel pnlLeftDown;
-        private System.Windows.Forms.Panel pnlRighDown;
-        private System.Windows.Forms.Panel pnlLeftUp;
-        private System.Windows.Forms.Panel pnlRightUp;
-        private System.Windows.Forms.TextBox txtFolderName;
-        private System.Windows.Forms.Label lblFolderName;
-        private System.Windows.Forms.TextBox txtExtentions;
-        private System.Windows.Forms.Label lblExtensiont;
-        private System.Windows.Forms.ContextMenuStrip ctxtstrpListview;
-        private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem openLocationToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator2;
-        private System.Windows.Forms.ToolStripMenuItem checkCRC32ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem checkMD5ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem checkSHA1ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator3;
-        private System.Windows.Forms.ToolStripMenuItem removeSelectedToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem removeAllToolStripMenuItem;
-        private System.Windows.Forms.ProgressBar progressBar1;
-        private System.ComponentModel.BackgroundWorker bkwHash;
-        private System.ComponentModel.BackgroundWorker bkwHashSHA1;
-        private System.Windows.Forms.ToolStripMenuItem copyToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem nameToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sizeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem cRC32ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem mD5ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem sHA1ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
-        private System.Windows.Forms.PictureBox picBoxMakeFolder;
-        private System.Windows.Forms.PictureBox picboxRemove;
-        private System.Windows.Forms.PictureBox picboxSearch;
-        private System.Windows.Forms.PictureBox picboxMoveFile;
-        private System.Windows.Forms.PictureBox picboxRefresh;
-        private System.Windows.Forms.PictureBox picboxmarkAll;
-        private System.Windows.Forms.CheckBox chboxMoveAllToOne;
-        private System.Windows.Forms.CheckBox chboxOnlySelected;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator5;
-        private System.Windows.Forms.ToolStripMenuItem copyAllToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem allNamesToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem allSizesToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem allCRC32ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem allMD5ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem allSHA1ToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator6;
-        private System.Windows.Forms.ToolStripMenuItem compareHASHToolStripMenuItem;
-        private System.Windows.Forms.PictureBox picbxCompare;
-        private System.Windows.Forms.ToolStripMenuItem toolsToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem compareHASHToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem stringToHASHToolStripMenuItem;
-        private System.Windows.Forms.ContextMenuStrip ctxtNotifu;
-        private System.Windows.Forms.ToolStripMenuItem openPFOToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator7;
-        private System.Windows.Forms.ToolStripMenuItem compareHASHToolStripMenuItem2;
-        private System.Windows.Forms.ToolStripMenuItem hASHGeneratorToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator8;
-        private System.Windows.Forms.ToolStripMenuItem exitToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem aboutToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator9;
-        private System.Windows.Forms.NotifyIcon mynotifyIcon;
-        private System.Windows.Forms.ToolTip frmTip;
-        private System.Windows.Forms.Button btnCancelProcess;
-        private System.ComponentModel.BackgroundWorker bkwCRC;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator11;
-        private System.Windows.Forms.ToolStripMenuItem nameSizeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator10;
-        private System.Windows.Forms.ToolStripMenuItem markedNamesSizeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem cRC32ToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem mD5ToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripMenuItem sHA1ToolStripMenuItem1;
-        private System.Windows.Forms.ToolStripSeparator toolStripSeparator12;
-        private System.Windows.Forms.ToolStripMenuItem aparatToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem youtubeToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem specialFeaturesToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem cookLinkFromMarkedFileToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem makeEmptyFileToolStripMenuItem1;
-
         #endregion controls
 
         public frmMain2()
@@ -173,6 +57,7 @@ namespace JalbeRel
         {
             string[] drivers = Environment.GetLogicalDrives();
             DriveInfo[] driversList = DriveInfo.GetDrives();
+            dirsTreeView.PathSeparator = Path.DirectorySeparatorChar.ToString();
 
             foreach (string s in drivers)
             {
@@ -204,7 +89,7 @@ namespace JalbeRel
                 // The node text keeps only the drive letter and colon, for example "C:" from
                 // "C:\". The full root stays in Tag because BeforeExpand lists subfolders from
                 // Tag, not from the text.
-                TreeNode nodes = new TreeNode(s.Substring(0, 2), images, images);
+                TreeNode nodes = new TreeNode(s.Substring(0, Math.Min(2, s.Length)), images, images);
                 nodes.Tag = s;
 
                 
@@ -403,40 +288,40 @@ namespace JalbeRel
 
 
                     
-                    subItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Tag = i.ToString();
-                    listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Text = i.ToString();
+                    subItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "Rank" ).Index].Tag = i.ToString();
+                    listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "Rank" ).Index].Text = i.ToString();
 
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Tag = file.ToString();
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Text = file.ToString();
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "File Name" ).Index].Tag = file.Name;
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "File Name").Index].Text = file.Name;
                                        
 
                      // Totalsizeinlist adds up exact byte counts across the loop. The list column
                      // shows the rounded kilobyte value, but the total is built from bytes.
-                     long filesizebyte = new FileInfo(txtPath.Text.Trim() + @"\" + file.ToString()).Length;
-                     Totalsizeinlist = Totalsizeinlist + new FileInfo(txtPath.Text.Trim() + @"\" +  file.ToString()).Length;
+                     long filesizebyte = new FileInfo(txtPath.Text.Trim() + @"\" + file.Name).Length;
+                     Totalsizeinlist = Totalsizeinlist + new FileInfo(txtPath.Text.Trim() + @"\" +  file.Name).Length;
 
                      // file.Length / 1024 is integer division and is done before the float
                      // conversion, so sizes are truncated to whole kilobytes. For example, 1500
                      // bytes shows as 1 and 1023 bytes as 0.
                      float filesize = file.Length / 1024;
 
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Tag = Convert.ToDouble(filesize);
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Text = filesize.ToString("") + "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "Size" ).Index].Tag = Convert.ToDouble(filesize);
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "Size" ).Index].Text = filesize.ToString("") + "";
 
 
 
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Tag = "";
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Text = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "CRC32").Index].Tag = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "CRC32").Index].Text = "";
 
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Tag = "";
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Text = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "MD5").Index].Tag = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "MD5").Index].Text = "";
 
 
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Tag = "";
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Text = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "SHA1" ).Index].Tag = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "SHA1" ).Index].Text = "";
 
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "").Index].Tag = "";
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "" ).Index].Text = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "SHA1").Index].Tag = "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "SHA1" ).Index].Text = "";
 
                     // i numbers the files in the order GetFiles returns them. RecountListItems
                     // renumbers them after sorting.

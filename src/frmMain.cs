@@ -50,7 +50,7 @@ namespace JalbeRel
                         FileInfo file = Files[i];
 
                         // Load values into generic list only file names.
-                        lstFiles.Items.Add(file.ToString());
+                        lstFiles.Items.Add(file.Name);
                     }
                     toolStripStatusLabel1.Text = lstFiles.Items.Count.ToString() + " ไฟล์";
 
@@ -94,7 +94,7 @@ namespace JalbeRel
                     FileInfo file = Files[i];
 
                     // Load values into generic list only file names.
-                    lstFiles.Items.Add(file.ToString());
+                    lstFiles.Items.Add(file.Name);
                     TotalFiles += 1;
                 }
                 // This count is overwritten at the end of the method by the directory message.
@@ -581,7 +581,7 @@ namespace JalbeRel
                         FileInfo file = Files[i];
 
                         // Load values into generic list only file names.
-                        lstFiles.Items.Add(file.ToString());
+                        lstFiles.Items.Add(file.Name);
                     }
                     toolStripStatusLabel1.Text = lstFiles.Items.Count.ToString() + " ไฟล์";
 
@@ -957,7 +957,7 @@ namespace JalbeRel
                         FileInfo file = Files[i];
 
                         // Load values into generic list only file names.
-                        lstFiles.Items.Add(file.ToString());
+                        lstFiles.Items.Add(file.Name);
                     }
                     toolStripStatusLabel1.Text = lstFiles.Items.Count.ToString() + " ไฟล์";
                 }

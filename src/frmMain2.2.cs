@@ -8,6 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Security.Cryptography;
 using JalbeRel.Properties;
+using Crc32 = Force.Crc32.Crc32Algorithm;
 
 namespace JalbeRel
 {
@@ -216,10 +217,10 @@ namespace JalbeRel
             }
             else
             {
-                tssl01.Text = "SHA1 Hashed";
-                // This worker's result is written into column 5 of the row at SelectedIteminList.
+                tssl01.Text = "MD5 Hashed";
+                // This worker's result is written into column 4 of the row at SelectedIteminList.
                 // That index must still point at the same row when the worker finishes.
-                lstvFiles.Items[SelectedIteminList].SubItems[5].Text = e.Result.ToString();
+                lstvFiles.Items[SelectedIteminList].SubItems[4].Text = e.Result.ToString();
             }
 
             progressBar1.Value = 0;
@@ -253,7 +254,7 @@ namespace JalbeRel
                 using (HashAlgorithm Hash = SHA1.Create())
                 {
                     // Same read, progress and finalize sequence as the other worker, using SHA1.
-                    // Its result goes into column 6.
+                    // Its result goes into column 5.
                     while (true)
                     {
                         if (bkwHashSHA1.CancellationPending)
@@ -300,9 +301,9 @@ namespace JalbeRel
             else
             {
                 tssl01.Text = "SHA1 Calcuted";
-                // Column 6 of the row at SelectedIteminList receives the SHA1 text. That row index
+                // Column 5 of the row at SelectedIteminList receives the SHA1 text. That row index
                 // must still be valid when the worker completes.
-                lstvFiles.Items[SelectedIteminList].SubItems[6].Text = e.Result.ToString();
+                lstvFiles.Items[SelectedIteminList].SubItems[5].Text = e.Result.ToString();
             }
 
             progressBar1.Value = 0;

@@ -34,9 +34,9 @@ namespace JalbeRel
                 {
                     foreach (ListViewItem m_item in lstvFiles.Items)
                     {
-                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[2].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[3].Text), "")))
+                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), "")))
                         {
-                            Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[5].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[6].Text), ""));
+                            Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), ""));
                             // Counts only folders this run asked to create, so folders that
                             // already existed are not counted.
                             i = i + 1;
@@ -63,9 +63,9 @@ namespace JalbeRel
                 {
                     foreach (ListViewItem m_item in lstvFiles.CheckedItems)
                     {
-                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[2].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[3].Text), "")))
+                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), "")))
                         {
-                            DirectoryInfo d = Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[5].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[6].Text), ""));
+                            DirectoryInfo d = Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), ""));
                             i = i + 1;
                         }
                     }
@@ -75,6 +75,54 @@ namespace JalbeRel
                 {
                     DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 }
+            }
+        }
+
+        /// <summary>
+        /// Moves the listed files under txtPath, either every item or only the checked ones: each
+        /// into the folder named after it when that folder exists, or all into one folder. The
+        /// count moved is shown in tssl01.
+        /// </summary>
+        private void MoveFileToFolder()
+        {
+            tssl01.Text = "";
+
+            int i = 0;
+            System.Collections.IEnumerable items = lstvFiles.Items;
+            if (chboxOnlySelected.Checked == true)
+            {
+                items = lstvFiles.CheckedItems;
+            }
+            // The first exception ends the loop. Files moved before it stay moved.
+            try
+            {
+                string oneFolder = txtFolderName.Text.Trim();
+                foreach (ListViewItem m_item in items)
+                {
+                    string name = m_item.SubItems[1].Text;
+                    string folder = name.Replace("." + GetExtentionsFromString(name), "");
+                    if (chboxMoveAllToOne.Checked == true)
+                    {
+                        // Without a folder name, the one folder is named after the first file.
+                        if (oneFolder == "")
+                        {
+                            oneFolder = folder;
+                        }
+                        Directory.CreateDirectory(txtPath.Text + "\\" + oneFolder);
+                        folder = oneFolder;
+                    }
+                    // A file is moved only when its folder exists, so MakeFolder must run first.
+                    if (Directory.Exists(txtPath.Text + "\\" + folder))
+                    {
+                        File.Move(txtPath.Text + "\\" + name, txtPath.Text + "\\" + folder + "\\" + name);
+                        i = i + 1;
+                    }
+                }
+                tssl01.Text = i.ToString() + " Files moved.";
+            }
+            catch (Exception ex)
+            {
+                DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
             }
         }
 

@@ -28,9 +28,8 @@ namespace JalbeRel
             tssl01.Text = "";
             for (int i = 0; i < lstvFiles.Items.Count; i++)
             {
-                // The compare lowercases only the item text. A search term with capitals therefore
-                // never matches unless it is already lowercased.
-                if (lstvFiles.Items[i].SubItems[3].Text.ToString().ToLower().Contains(frmSearch.find))
+                // The compare lowercases the item text; frmSearch stores the term lowercased too.
+                if (lstvFiles.Items[i].SubItems[1].Text.ToString().ToLower().Contains(frmSearch.find))
                 {
                     lstvFiles.Items[i].Selected = true;
                     // SelectedItems was cleared before the dialog opened, so the item selected
@@ -72,7 +71,7 @@ namespace JalbeRel
             {
                 for (int i = (FindNext + 1); i < lstvFiles.Items.Count; i++)
                 {
-                    if (lstvFiles.Items[i].SubItems[3].Text.ToString().ToLower().Contains(findnxt))
+                    if (lstvFiles.Items[i].SubItems[1].Text.ToString().ToLower().Contains(findnxt))
                     {
                         lstvFiles.Items[i].Selected = true;
                         FindNext = lstvFiles.SelectedIndices[0];
@@ -189,7 +188,7 @@ namespace JalbeRel
                 if (MessageBox.Show("Are you really want to delete Selected items from list?", "File Rename", MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
                 {
                     // The total is rebuilt from disk for every remaining item. Each file is looked
-                    // up as txtPath plus the name in column 2, so a file missing from that folder
+                    // up as txtPath plus the name in column 1, so a file missing from that folder
                     // makes FileInfo.Length throw.
                     Totalsizeinlist = 0;
                     foreach (ListViewItem lstItem in this.lstvFiles.SelectedItems)
@@ -198,7 +197,7 @@ namespace JalbeRel
                     }
                     foreach (ListViewItem lstitemcount in this.lstvFiles.Items)
                     {
-                        Totalsizeinlist = Totalsizeinlist + new FileInfo(this.txtPath.Text + "\\" + lstitemcount.SubItems[2].Text).Length;
+                        Totalsizeinlist = Totalsizeinlist + new FileInfo(this.txtPath.Text + "\\" + lstitemcount.SubItems[1].Text).Length;
                     }
                     tsslTotalSize.Text = "Size: " + GetSizeReadable(Totalsizeinlist);
                     RecountListItems();
@@ -224,11 +223,11 @@ namespace JalbeRel
                     // The checks only confirm that the list has items, not that one is selected.
                     // SelectedItems[0] expects at least one selection here and in the other copy
                     // handlers.
-                    Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[3].Text);
+                    Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[1].Text);
                 }
                 else
                 {
-                    string copyName = this.lstvFiles.SelectedItems[0].SubItems[3].Text;
+                    string copyName = this.lstvFiles.SelectedItems[0].SubItems[1].Text;
                     int lastDotIndex = copyName.LastIndexOf('.');
                     if (lastDotIndex < 0)
                     {
@@ -245,9 +244,9 @@ namespace JalbeRel
             tssl01.Text = "";
             if (lstvFiles.Items.Count > 0)
             {
-                // Column indices used by the copy handlers: 3 is the file name, 4 the size, 5
-                // CRC32, 6 MD5 and 7 SHA1.
-                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[4].Text);
+                // Column indices used by the copy handlers: 1 is the file name, 2 the size, 3
+                // CRC32, 4 MD5 and 5 SHA1.
+                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[2].Text);
                 tssl01.Text = "Size: Copied.";
             }
         }
@@ -257,7 +256,7 @@ namespace JalbeRel
             tssl01.Text = "";
             if (lstvFiles.Items.Count > 0)
             {
-                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[5].Text);
+                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[3].Text);
                 tssl01.Text = "CRC32: Copied.";
             }
         }
@@ -267,7 +266,7 @@ namespace JalbeRel
             tssl01.Text = "";
             if (lstvFiles.Items.Count > 0)
             {
-                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[6].Text);
+                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[4].Text);
                 tssl01.Text = "MD5: Copied.";
             }
         }
@@ -277,7 +276,7 @@ namespace JalbeRel
             tssl01.Text = "";
             if (lstvFiles.Items.Count > 0)
             {
-                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[7].Text);
+                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[5].Text);
                 tssl01.Text = "SHA1: Copied.";
             }
         }
@@ -347,7 +346,7 @@ namespace JalbeRel
             {
                 // The menu check state is taken from value "a" of OpenWithList. When the key is
                 // absent, the check state is left as it is.
-                if (Convert.ToString(rkUser.GetValue("a")) == "Folder.exe")
+                if (Convert.ToString(rkUser.GetValue("a")) == "WELRATIXMakeFolder.exe")
                 {
                     this.shellIntegrationToolStripMenuItem.Checked = true;
 
@@ -368,7 +367,7 @@ namespace JalbeRel
         }
         private void tutorialToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process Tutorial = Process.Start("");
+            Process Tutorial = Process.Start("http://mediafire.com/download/pw79by4r46kglo0/makeFm.mp4");
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)

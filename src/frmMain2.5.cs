@@ -98,9 +98,28 @@ namespace JalbeRel
         }
 
         /// <summary>
-        /// Column 4 holds CRC32. It is empty until that checksum has been computed for the row.
+        /// Column 3 holds CRC32. It is empty until that checksum has been computed for the row.
         /// </summary>
         private void allCRC32ToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            if (lstvFiles.CheckedItems.Count > 0)
+            {
+                string fs = "";
+                foreach (ListViewItem item in lstvFiles.CheckedItems)
+                {
+                    fs = fs + item.SubItems[3].Text + "\r\n";
+                }
+
+                Clipboard.SetText(fs);
+                tssl01.Text = "CRC32_COPIED_TO_CLIPBOARD";
+            }
+            else tssl01.Text = "NO_CHECKED_ITEMS";
+        }
+
+        /// <summary>
+        /// Column 4 holds MD5. It is empty until computed.
+        /// </summary>
+        private void allMD5ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             if (lstvFiles.CheckedItems.Count > 0)
             {
@@ -111,32 +130,13 @@ namespace JalbeRel
                 }
 
                 Clipboard.SetText(fs);
-                tssl01.Text = "CRC32_COPIED_TO_CLIPBOARD";
-            }
-            else tssl01.Text = "NO_CHECKED_ITEMS";
-        }
-
-        /// <summary>
-        /// Column 5 holds MD5. It is empty until computed.
-        /// </summary>
-        private void allMD5ToolStripMenuItem_Click(object sender, EventArgs e)
-        {
-            if (lstvFiles.CheckedItems.Count > 0)
-            {
-                string fs = "";
-                foreach (ListViewItem item in lstvFiles.CheckedItems)
-                {
-                    fs = fs + item.SubItems[5].Text + "\r\n";
-                }
-
-                Clipboard.SetText(fs);
                 tssl01.Text = "MD5_COPIED_TO_CLIPBOARD";
             }
             else tssl01.Text = "NO_CHECKED_ITEMS";
         }
 
         /// <summary>
-        /// Column 6 holds SHA-1. It is empty until computed.
+        /// Column 5 holds SHA-1. It is empty until computed.
         /// </summary>
         private void allSHA1ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -145,7 +145,7 @@ namespace JalbeRel
                 string fs = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    fs = fs + item.SubItems[6].Text + "\r\n";
+                    fs = fs + item.SubItems[5].Text + "\r\n";
                 }
 
                 Clipboard.SetText(fs);
@@ -167,7 +167,7 @@ namespace JalbeRel
                     // started only if the combined path exists on disk.
                     if (File.Exists(txtPath.Text + @"\" + filename))
                     {
-                        Process RcPrc = System.Diagnostics.Process.Start("explorer.exe", txtPath.Text + @"\" + filename + @"""");
+                        Process RcPrc = System.Diagnostics.Process.Start("explorer.exe", @"""" + txtPath.Text + @"\" + filename + @"""");
                     }
                 }
                 else
@@ -243,9 +243,8 @@ namespace JalbeRel
                 Totalsizeinlist += new FileInfo(@txtPath.Text.Trim() + @"\" + dlg.SafeFileName.ToString()).Length;
 
                 itemX.SubItems.Add(GetSizeReadable(totalsizeind));
-                // The four empty subitems fill columns 3 to 6, so the checksum indexes 4, 5 and 6
+                // The three empty subitems fill columns 3 to 5, so the checksum indexes 3, 4 and 5
                 // used elsewhere exist on every row added here.
-                itemX.SubItems.Add("");
                 itemX.SubItems.Add("");
                 itemX.SubItems.Add("");
                 itemX.SubItems.Add("");
@@ -316,7 +315,7 @@ namespace JalbeRel
                     // The CRC32 cell is compared to "Error" after every "X" has been removed from
                     // its text. A matching item ends the handler before any status text is set or
                     // any background work is started.
-                    if (lstvFiles.SelectedItems[0].SubItems[4].Text.Replace(@"X", "") == "Error")
+                    if (lstvFiles.SelectedItems[0].SubItems[3].Text.Replace(@"X", "") == "Error")
                     {
                         tssl01.Text = "ERROR_CHECKSUM";
                         bkwHash.Dispose();
@@ -357,8 +356,8 @@ namespace JalbeRel
             {
                 if (lstvFiles.SelectedItems.Count > 0)
                 {
-                    // This uses the same "Error" rule as CRC32, applied to the MD5 column 5.
-                    if (lstvFiles.SelectedItems[0].SubItems[5].Text.Replace(@"X", "") == "Error")
+                    // This uses the same "Error" rule as CRC32, applied to the MD5 column 4.
+                    if (lstvFiles.SelectedItems[0].SubItems[4].Text.Replace(@"X", "") == "Error")
                     {
                         tssl01.Text = "ERROR_CHECKSUM";
                         bkwHash.Dispose();
@@ -394,8 +393,8 @@ namespace JalbeRel
             {
                 if (lstvFiles.SelectedItems.Count > 0)
                 {
-                    // This uses the same "Error" rule, applied to the SHA-1 column 6.
-                    if (lstvFiles.SelectedItems[0].SubItems[6].Text.Replace(@"X", "") == "Error")
+                    // This uses the same "Error" rule, applied to the SHA-1 column 5.
+                    if (lstvFiles.SelectedItems[0].SubItems[5].Text.Replace(@"X", "") == "Error")
                     {
                         tssl01.Text = "ERROR_CHECKSUM";
                         bkwHashSHA1.Dispose();
@@ -443,9 +442,9 @@ namespace JalbeRel
                     // that window can read the selected file's name and hashes. Hashes that have
                     // not been computed are passed as empty strings.
                     fileName = lstvFiles.SelectedItems[0].SubItems[1].Text;
-                    fileCRC32 = lstvFiles.SelectedItems[0].SubItems[4].Text;
-                    fileMD5 = lstvFiles.SelectedItems[0].SubItems[5].Text;
-                    fileSHA1 = lstvFiles.SelectedItems[0].SubItems[6].Text;
+                    fileCRC32 = lstvFiles.SelectedItems[0].SubItems[3].Text;
+                    fileMD5 = lstvFiles.SelectedItems[0].SubItems[4].Text;
+                    fileSHA1 = lstvFiles.SelectedItems[0].SubItems[5].Text;
 
                     frmHASHCompare frm = new frmHASHCompare();
                     DialogResult dr = frm.ShowDialog();

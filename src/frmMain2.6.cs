@@ -5,6 +5,7 @@ using System.Reflection;
 using System.Security.Cryptography;
 using System.Windows.Forms;
 using System.Xml;
+using Crc32 = Force.Crc32.Crc32Algorithm;
 
 namespace JalbeRel
 {
@@ -106,19 +107,18 @@ namespace JalbeRel
                             break;
                         }
                         hash += b.ToString("X2").ToLower();
-                        // Progress is driven by the values of the result bytes, not by how much of
-                        // the file has been read. For example, a 1000-byte file whose checksum
-                        // bytes sum to 600 reports 60%.
-                        completedBytes += b;
-                        (sender as System.ComponentModel.BackgroundWorker).ReportProgress((int)((double)completedBytes / totalBytes * 100));
+                        // The file is already hashed here, so progress counts the result bytes
+                        // formatted: 25% after the first of four, 100% after the last.
+                        completedBytes += 1;
+                        (sender as System.ComponentModel.BackgroundWorker).ReportProgress((int)((double)completedBytes / hashBytes.Length * 100));
                     }
                 }
                 e.Result = hash.ToString();
 
             }catch(Exception ex)
             {
-                // On failure e.Result is never set. The completed handler still appends "CRC32: "
-                // to the row, with an empty value after it.
+                // On failure e.Result is never set. The completed handler still writes the row's
+                // CRC32 cell, left empty.
                 MessageBox.Show(ex.ToString(), "EXCEPTION",MessageBoxButtons.OK, MessageBoxIcon.Error);
                 progressBar1.Invoke((MethodInvoker)delegate
                 {
@@ -160,7 +160,7 @@ namespace JalbeRel
                     // The text is written to the row captured in SelectedIteminList when the job
                     // started. A change of selection while hashing does not move the result to
                     // another row.
-                    lstvFiles.Items[SelectedIteminList].SubItems[0].Text = lstvFiles.Items[SelectedIteminList].SubItems[0].Text + Environment.NewLine + "CRC32: " + e.Result;
+                    lstvFiles.Items[SelectedIteminList].SubItems[3].Text = Convert.ToString(e.Result);
 
                 });
                 
@@ -184,18 +184,18 @@ namespace JalbeRel
             if (lstvFiles.Items.Count > 0 && lstvFiles.SelectedItems.Count > 0) {
 
                 if (CopyExtentionsOrNot()) { //Copy withExtentions
-                    Clipboard.SetText(lstvFiles.SelectedItems[0].SubItems[2].Text + "   -   " + lstvFiles.SelectedItems[0].SubItems[4].Text);
+                    Clipboard.SetText(lstvFiles.SelectedItems[0].SubItems[1].Text + "   -   " + lstvFiles.SelectedItems[0].SubItems[2].Text);
                 }
                 else //Copy WithoutExtentions
                 {
-                    var fullName = lstvFiles.SelectedItems[0].SubItems[2].Text;
+                    var fullName = lstvFiles.SelectedItems[0].SubItems[1].Text;
                     // The text after the last dot is treated as the extension. A name with no dot
                     // is copied whole, and a name like ".gitignore" becomes empty.
                     var nameWithoutExt = fullName.LastIndexOf('.');
                     if (nameWithoutExt < 0)
                         nameWithoutExt = fullName.Length;
 
-                    Clipboard.SetText(fullName.Substring(0, nameWithoutExt) + "   -   " + lstvFiles.SelectedItems[0].SubItems[4].Text);
+                    Clipboard.SetText(fullName.Substring(0, nameWithoutExt) + "   -   " + lstvFiles.SelectedItems[0].SubItems[2].Text);
                 }                    
                   
                 tssl01.Text = "Copied !";
@@ -214,8 +214,8 @@ namespace JalbeRel
                     foreach (ListViewItem item in lstvFiles.CheckedItems)
                     {
                         // Each marked file goes on its own line as "name   -   size". The size
-                        // comes from the fifth column.
-                        strCopyList = strCopyList + item.SubItems[2].Text + "   -   " + item.SubItems[4].Text + Environment.NewLine;
+                        // comes from the third column.
+                        strCopyList = strCopyList + item.SubItems[1].Text + "   -   " + item.SubItems[2].Text + Environment.NewLine;
                     }
                     Clipboard.SetText(strCopyList);
                 }
@@ -223,11 +223,11 @@ namespace JalbeRel
                 {
                     foreach (ListViewItem item in lstvFiles.CheckedItems)
                     {
-                        strName = item.SubItems[2].Text;
+                        strName = item.SubItems[1].Text;
                         var nameWithoutExt = strName.LastIndexOf('.');
                         if (nameWithoutExt < 0)
                             nameWithoutExt = strName.Length;
-                        strCopyList = strCopyList + strName.Substring(0, nameWithoutExt) + "   -   " + item.SubItems[4].Text + Environment.NewLine;
+                        strCopyList = strCopyList + strName.Substring(0, nameWithoutExt) + "   -   " + item.SubItems[2].Text + Environment.NewLine;
                     }
                     Clipboard.SetText(strCopyList);
                 }               
@@ -253,14 +253,14 @@ namespace JalbeRel
                         return;
                     }
 
-                    tssl01.Text = "Counting. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[2].Text + " - " + lstvFiles.SelectedItems[0].SubItems[3].Text;
+                    tssl01.Text = "Counting. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
 
                     // The index is stored before the worker starts, so the completed handler knows
                     // which row to update.
                     SelectedIteminList = lstvFiles.SelectedIndices[0];
 
                     // RunWorkerAsync throws if this worker is still busy with an earlier file.
-                    bkwCRC.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    bkwCRC.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     return;
                 }             
             }
@@ -280,11 +280,11 @@ namespace JalbeRel
                         return;
                     }
 
-                    tssl01.Text = "Counting MD5. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[2].Text + " - " + lstvFiles.SelectedItems[0].SubItems[3].Text;
+                    tssl01.Text = "Counting MD5. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
 
                     SelectedIteminList = lstvFiles.SelectedIndices[0];
 
-                    bkwHash.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    bkwHash.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     return;
                 }                
             }
@@ -304,11 +304,11 @@ namespace JalbeRel
                         return;
                     }
 
-                    tssl01.Text = "Counting SHA-1. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[2].Text + " - " + lstvFiles.SelectedItems[0].SubItems[3].Text;
+                    tssl01.Text = "Counting SHA-1. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
 
                     SelectedIteminList = lstvFiles.SelectedIndices[0];
 
-                    bkwHashSHA1.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    bkwHashSHA1.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     return;
                 }                
             }
@@ -338,7 +338,7 @@ namespace JalbeRel
         {
             Version newVersion = null;
             String baseURI = "";
-            XmlTextReader xmlReader = new XmlTextReader("https://updates.example/Download/HashAndMake_Update.xml");
+            XmlTextReader xmlReader = new XmlTextReader(Properties.Settings.Default.UpdateURL);
             xmlReader.DtdProcessing = DtdProcessing.Prohibit;
             try
             {
@@ -443,7 +443,7 @@ namespace JalbeRel
                         // The link is the base URL from FrmGetLink followed by the file name,
                         // escaped. The dialog's result is not checked, so the links are built even
                         // if the dialog is cancelled.
-                        strCopyList = strCopyList + Uri.EscapeUriString(FrmGetLink.CustomURL + item.SubItems[2].Text) + Environment.NewLine;
+                        strCopyList = strCopyList + Uri.EscapeUriString(FrmGetLink.CustomURL + item.SubItems[1].Text) + Environment.NewLine;
                     }
                                    
 

@@ -1,0 +1,37 @@
+using System;
+using System.Security.Cryptography;
+using System.Text;
+using System.Windows.Forms;
+using Crc32 = Force.Crc32.Crc32Algorithm;
+
+namespace JalbeRel
+{
+    public partial class frmStringHash : Form
+    {
+        public frmStringHash() {
+            InitializeComponent();
+        }
+
+        /// <summary>
+        /// The hashes are of the text's UTF-8 bytes, in lower-case hex like the list's columns.
+        /// </summary>
+        private void txtString_TextChanged(object sender, EventArgs e) {
+            byte[] data = Encoding.UTF8.GetBytes(txtString.Text);
+            txtStringCRC32.Text = HexOf(new Crc32().ComputeHash(data));
+            txtStringMD5.Text = HexOf(MD5.Create().ComputeHash(data));
+            txtStringSHA1.Text = HexOf(SHA1.Create().ComputeHash(data));
+        }
+
+        static string HexOf(byte[] hash) {
+            StringBuilder sb = new StringBuilder();
+            foreach (byte b in hash) {
+                sb.Append(b.ToString("x2"));
+            }
+            return sb.ToString();
+        }
+
+        private void btnStringClose_Click(object sender, EventArgs e) {
+            Close();
+        }
+    }
+}
