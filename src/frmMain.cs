@@ -528,12 +528,12 @@ namespace JalbeRel
             toolStripStatusLabel1.Text = "";
 
             // cbSelected is driven from the check list, so ticking any item switches the folder
-            // and move actions to work on ticked items only.
-            if (lstFiles.CheckedIndices.Count > 0)
+            // and move actions to work on ticked items only. The count includes this click.
+            if (lstFiles.CheckedIndices.Count - (e.CurrentValue == CheckState.Checked ? 1 : 0) + (e.NewValue == CheckState.Checked ? 1 : 0) > 0)
             {
                 cbSelected.Checked = true;
             }
-            else if (lstFiles.CheckedIndices.Count <= 0)
+            else
             {
                 cbSelected.Checked = false;
             }

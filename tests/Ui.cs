@@ -54,11 +54,11 @@ static class Ui
         timer.Start();
     }
 
-    /// <summary>Answers a message box (or a common dialog, "DialogForm") with the given button, noting its text.</summary>
+    /// <summary>Answers a message box (or a common dialog, "DialogForm") with the given button, noting its caption.</summary>
     public static Func<Form, bool> Reply(DialogResult result, string kind = "MessageBoxForm") => f =>
     {
         if (f.GetType().Name != kind) return false;
-        Shown.Add(f.Text + ": " + string.Join(" ", f.Controls.Cast<Control>().Select(c => c.Text)));
+        Shown.Add(f.Text);
         f.DialogResult = result;
         return true;
     };
@@ -105,6 +105,15 @@ static class Ui
         Get<TextBox>(form, "txtPath").Text = dir;
         Call(form, "OpenFilesFromDir");
         return form;
+    }
+
+    /// <summary>Gives the window X input focus, so that Form.ActiveForm is set (NOTES.md).</summary>
+    public static void Focus(Form form)
+    {
+        form.Text = "jalberel-" + Guid.NewGuid().ToString("N");
+        Pump();
+        System.Diagnostics.Process.Start("xdotool", "search --name " + form.Text + " windowfocus").WaitForExit();
+        for (int i = 0; i < 100 && Form.ActiveForm != form; i++) Pump(50);
     }
 
     public static void Pump(int ms = 300)
