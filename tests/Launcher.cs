@@ -4,8 +4,8 @@ using System.Windows.Forms;
 using JalbeRel;
 
 /// <summary>
-/// Starts the program's own Main in this process, so that its arguments reach frmMain, and
-/// prints what frmMain shows once it is up.
+/// Starts the program's own Main in this process, so that its arguments reach frmMain, prints
+/// what frmMain shows once it is up, then opens frmMain2 from frmMain's menu and prints its list.
 /// </summary>
 static class Launcher
 {
@@ -13,6 +13,7 @@ static class Launcher
     static void Main()
     {
         var timer = new Timer { Interval = 2000 };
+        var second = new Timer { Interval = 2000 };
         timer.Tick += (s, e) =>
         {
             timer.Stop();
@@ -20,7 +21,16 @@ static class Launcher
             Console.WriteLine("=" + string.Join("|", Ui.Get<CheckedListBox>(form, "lstFiles").Items.Cast<string>()));
             Console.WriteLine("=" + Ui.Get<Label>(form, "lblTotalSize").Text);
             Console.WriteLine("=" + Ui.Get<ToolStripMenuItem>(form, "addToRegToolStripMenuItem").Checked);
+            second.Start();
+            Ui.Call(form, "openFrm2ToolStripMenuItem_Click");
             Application.Exit();
+        };
+        second.Tick += (s, e) =>
+        {
+            second.Stop();
+            var form = Application.OpenForms.OfType<frmMain2>().First();
+            Console.WriteLine("=" + string.Join("|", Ui.Get<ListView>(form, "lstvFiles").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text)));
+            form.Close();
         };
         timer.Start();
         typeof(frmMain).Assembly.EntryPoint.Invoke(null, null);

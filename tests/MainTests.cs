@@ -15,7 +15,7 @@ public class MainTests
     const string Policies = @"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer";
 
     [Fact]
-    public void S1_StartWithFileListsItsFolderByExtensionAndRestoresShellCheck()
+    public void S1_N1_StartWithFileListsItsFolderInBothWindowsAndRestoresShellCheck()
     {
         string dir = Ui.Dir("a.txt", "b.txt", "c.dat");
         using (var key = Registry.CurrentUser.CreateSubKey(Policies)) key.SetValue("EnableShellExtensions", "1");
@@ -25,11 +25,12 @@ public class MainTests
         var process = Process.Start(start);
         string[] output = Ui.Lines(process.StandardOutput.ReadToEnd()).Where(l => l.StartsWith("=")).ToArray();
         process.WaitForExit();
-        Assert.True(output.Length == 3, start.Arguments + process.StandardError.ReadToEnd());
+        Assert.True(output.Length == 4, start.Arguments + process.StandardError.ReadToEnd());
 
         Assert.Equal("=a.txt|b.txt", output[0]);
         Assert.EndsWith(frmMain.GetSizeReadable(1010), output[1]);
         Assert.Equal("=True", output[2]);
+        Assert.Equal(new[] { "a.txt", "b.txt" }, output[3].TrimStart('=').Split('|').OrderBy(n => n));
     }
 
     [Fact]
