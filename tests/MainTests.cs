@@ -243,8 +243,9 @@ public class MainTests
     [Fact]
     public void M15_MenuOpensSecondWindowListingTheSameStart()
     {
-        var form = Ui.Main(Ui.Dir(), "txt");
-        Settings.Default.UpdateURL = "";
+        string dir = Ui.Dir();
+        var form = Ui.Main(dir, "txt");
+        Settings.Default.UpdateURL = Path.Combine(dir, "no-feed.xml");
         frmMain2 second = null;
         Ui.Answer(Ui.Reply(DialogResult.OK), f =>
         {
