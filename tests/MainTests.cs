@@ -20,8 +20,6 @@ public class MainTests
         string dir = Ui.Dir("a.txt", "b.txt", "c.dat");
         using (var key = Registry.CurrentUser.CreateSubKey(Policies)) key.SetValue("EnableShellExtensions", "1");
         Registry.ClassesRoot.CreateSubKey(@"Directory\shell\MFolderDalrorel\command").Close();
-        Settings.Default.UpdateURL = Path.Combine(dir, "no-feed.xml");
-        Settings.Default.Save();
         var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Launcher).Assembly.CodeBase).LocalPath + "\" \"" + Path.Combine(dir, "a.txt") + "\"")
         { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
         var process = Process.Start(start);

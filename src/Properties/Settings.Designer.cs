@@ -12,6 +12,17 @@ namespace JalbeRel.Properties
             get { return defaultInstance; }
         }
 
+        /// <summary>
+        /// Every setting is read before saving: Mono writes a setting that was never read as
+        /// empty, which would lose its value at the next start.
+        /// </summary>
+        public override void Save() {
+            foreach (System.Configuration.SettingsProperty property in Properties) {
+                this[property.Name] = this[property.Name];
+            }
+            base.Save();
+        }
+
         [System.Configuration.UserScopedSetting()]
         [System.Configuration.DefaultSettingValue("")]
         public string ExtensiontText {
