@@ -193,10 +193,11 @@ public class MainTests
     [Fact]
     public void M11_ShellIntegrationWritesAndRemovesRegistryEntries()
     {
+        using (var key = Registry.CurrentUser.CreateSubKey(Policies)) key.SetValue("EnableShellExtensions", "0");
         var form = Ui.Main(Ui.Dir(), "txt");
         var item = Ui.Get<ToolStripMenuItem>(form, "addToRegToolStripMenuItem");
+        Assert.False(item.Checked);
         Ui.Answer(Ui.Reply(DialogResult.OK), Ui.Reply(DialogResult.OK));
-        item.Checked = false;
         item.Checked = true;
         Assert.Equal("1", Registry.CurrentUser.OpenSubKey(Policies).GetValue("EnableShellExtensions"));
         Assert.NotNull(Registry.ClassesRoot.OpenSubKey(@"Directory\shell\MFolderDalrorel\command"));
