@@ -289,7 +289,7 @@ namespace JalbeRel
         {
             // Writing under HKEY_CLASSES_ROOT needs administrator rights. When the write is
             // refused, the exception is caught below and the user is told to run as administrator.
-            RegistryKey rkAdmin = Registry.ClassesRoot.OpenSubKey(@"Directory\shell\WELRATIXMakeFolder", true);
+            RegistryKey rkAdmin = Registry.ClassesRoot.OpenSubKey(@"Directory\shell\WELRATIXMakeFolder\command", true);
             RegistryKey rkUser = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.rar", true);
             try
             {

@@ -18,12 +18,22 @@ static class Ui
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
     static readonly Queue<Func<Form, bool>> answers = new Queue<Func<Form, bool>>();
     static Timer timer;
+    static int unanswered;
+    static System.Threading.Thread timerThread;
     public static readonly List<string> Shown = new List<string>();
 
-    public static T Get<T>(object form, string field) => (T)form.GetType().GetField(field, Any).GetValue(form);
+    public static T Get<T>(object form, string field)
+    {
+        Type type = form.GetType();
+        while (type.GetField(field, Any) == null) type = type.BaseType;
+        return (T)type.GetField(field, Any).GetValue(form);
+    }
 
-    public static object Call(object form, string method, params object[] args) =>
-        form.GetType().GetMethod(method, Any).Invoke(form, args.Length == 0 ? new object[] { null, EventArgs.Empty } : args);
+    public static object Call(object form, string method, params object[] args)
+    {
+        MethodInfo info = form.GetType().GetMethod(method, Any);
+        return info.Invoke(form, args.Length == 0 && info.GetParameters().Length == 2 ? new object[] { null, EventArgs.Empty } : args);
+    }
 
     public static string Dir(params string[] files)
     {
@@ -40,14 +50,22 @@ static class Ui
     public static void Answer(params Func<Form, bool>[] steps)
     {
         foreach (var step in steps) answers.Enqueue(step);
-        if (timer == null)
+        if (timer == null || timerThread != System.Threading.Thread.CurrentThread)
         {
+            timerThread = System.Threading.Thread.CurrentThread;
             timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                 {
                     if (answers.Count > 0 && f.Modal && answers.Peek()(f)) answers.Dequeue();
+                    else if (answers.Count == 0 && f.Modal && ++unanswered > 60)
+                    {
+                        // A dialog that no test step expected: closed, so the test fails instead of hanging.
+                        Shown.Add("unexpected " + f.GetType().Name + " " + f.Text);
+                        unanswered = 0;
+                        f.Close();
+                    }
                 }
             };
         }
@@ -68,7 +86,8 @@ static class Ui
     {
         if (!(f is TForm) || !f.Visible) return false;
         for (int i = 0; i < fieldText.Length; i += 2) Get<Control>(f, fieldText[i]).Text = fieldText[i + 1];
-        Get<Button>(f, button).PerformClick();
+        // Clicked after this tick, so that a dialog the click opens is answered too.
+        f.BeginInvoke((Action)(() => Get<Button>(f, button).PerformClick()));
         return true;
     };
 
@@ -103,6 +122,7 @@ static class Ui
         Pump();
         answers.Clear();
         Get<TextBox>(form, "txtPath").Text = dir;
+        Get<TextBox>(form, "txtExtentions").Text = extension;
         Call(form, "OpenFilesFromDir");
         return form;
     }
