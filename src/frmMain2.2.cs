@@ -133,7 +133,7 @@ namespace JalbeRel
         /// Lowercase hex, two characters per byte: a 16-byte MD5 gives 32 characters and a 20-byte
         /// SHA1 gives 40.
         /// </summary>
-        static string MakeHashString(byte[] HashBytes)
+        internal static string MakeHashString(byte[] HashBytes)
         {
             StringBuilder sb = new StringBuilder();
             foreach (byte bi in HashBytes)

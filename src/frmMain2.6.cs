@@ -244,8 +244,8 @@ namespace JalbeRel
 
                 if (lstvFiles.SelectedItems.Count > 0)
                 {
-                    // The "CRC32: " suffix that earlier runs appended is removed before the text
-                    // is compared with "DIRECTORY".
+                    // A "CRC32: " suffix, if the name has one, is removed before the text is
+                    // compared with "DIRECTORY".
                     if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nCRC32: ", "") == "DIRECTORY")
                     {
                         tssl01.Text = "Selected Item can'be count !";

@@ -17,17 +17,9 @@ namespace JalbeRel
         /// </summary>
         private void txtString_TextChanged(object sender, EventArgs e) {
             byte[] data = Encoding.UTF8.GetBytes(txtString.Text);
-            txtStringCRC32.Text = HexOf(new Crc32().ComputeHash(data));
-            txtStringMD5.Text = HexOf(MD5.Create().ComputeHash(data));
-            txtStringSHA1.Text = HexOf(SHA1.Create().ComputeHash(data));
-        }
-
-        static string HexOf(byte[] hash) {
-            StringBuilder sb = new StringBuilder();
-            foreach (byte b in hash) {
-                sb.Append(b.ToString("x2"));
-            }
-            return sb.ToString();
+            txtStringCRC32.Text = frmMain2.MakeHashString(new Crc32().ComputeHash(data));
+            txtStringMD5.Text = frmMain2.MakeHashString(MD5.Create().ComputeHash(data));
+            txtStringSHA1.Text = frmMain2.MakeHashString(SHA1.Create().ComputeHash(data));
         }
 
         private void btnStringClose_Click(object sender, EventArgs e) {
