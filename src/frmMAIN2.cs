@@ -225,10 +225,10 @@ namespace JalbeRel
                 return;
             }
 
-            // FullPath joins the node texts with the tree's path separator, so "C:" then "Users"
-            // gives "C:\Users". A drive root on its own yields just "C:", which Windows reads as
-            // the current directory on that drive, so a separator is appended below.
-            txtPath.Text = dirsTreeView.SelectedNode.FullPath.ToString();
+            // Tag holds the folder's full path, set where the node was added: "C:\" for a drive,
+            // "C:\Users" below it. A path that ends in ":" would be read by Windows as the current
+            // directory on that drive, so a separator is appended below.
+            txtPath.Text = dirsTreeView.SelectedNode.Tag.ToString();
             if (txtPath.Text.EndsWith(@":")) 
             {
                 // This literal is verbatim, so both backslashes are appended and "C:" becomes
@@ -269,6 +269,7 @@ namespace JalbeRel
             // The list is cleared first, so numbering and the running total start over for each
             // folder.
             lstvFiles.Items.Clear();
+            Totalsizeinlist = 0;
             int i = 1;
 
 
@@ -358,9 +359,6 @@ namespace JalbeRel
 
             tssl02.Text = "Founded:" + lstvFiles.Items.Count;
             tsslTotalSize.Text = "Size of marked files " + GetSizeReadable(Totalsizeinlist);
-            // The total is reset after it is shown, so the next listing does not add onto this
-            // folder's size.
-            Totalsizeinlist = 0;
 
         }
 

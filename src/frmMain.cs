@@ -685,6 +685,7 @@ namespace JalbeRel
             frmSearch frm = new frmSearch();
 
             DialogResult result = frm.ShowDialog(this);
+            frmMain_Activated_1(this, EventArgs.Empty);
         }
 
         private void frmMain_Activated(object sender, EventArgs e)
@@ -692,8 +693,8 @@ namespace JalbeRel
         }
 
         /// <summary>
-        /// The search dialog hands back its text through the static frmSearch.find and closes. When
-        /// this form is activated again, every match is selected.
+        /// The search dialog hands back its text through the static frmSearch.find and closes. Once
+        /// it has closed, or when this form is activated again, every match is selected.
         /// </summary>
         private void frmMain_Activated_1(object sender, EventArgs e)
         {
@@ -950,8 +951,6 @@ namespace JalbeRel
 
                     //Filter only txt file to show in List view
                     FileInfo[] Files = d.GetFiles("*." + txtFormat.Text);
-                    // This menu path fills the list but does not recompute lstSize or
-                    // lblTotalSize, so the size label keeps the previous folder's total.
                     for (int i = 0; i < Files.Length; i++)
                     {
                         FileInfo file = Files[i];
@@ -960,6 +959,14 @@ namespace JalbeRel
                         lstFiles.Items.Add(file.Name);
                     }
                     toolStripStatusLabel1.Text = lstFiles.Items.Count.ToString() + " ไฟล์";
+
+                    lstSize = 0;
+
+                    foreach (string item in lstFiles.Items)
+                    {
+                        lstSize += new System.IO.FileInfo(txtPath.Text + "\\" + item).Length;
+                    }
+                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize).ToString();
                 }
                 catch (Exception ex)
                 {
@@ -990,6 +997,8 @@ namespace JalbeRel
                            MessageBoxButtons.OKCancel, MessageBoxIcon.Exclamation, MessageBoxDefaultButton.Button1)
                            == DialogResult.OK)
             {
+                mynotifyIcon.Visible = false;
+                mynotifyIcon.Dispose();
                 Application.Exit();
             }
         }
@@ -1170,7 +1179,7 @@ namespace JalbeRel
         private void openFrm2ToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmMain2 frm2 = new frmMain2();
-            DialogResult result2 = frm2.ShowDialog();
+            frm2.Show();
         }
     }
 }

@@ -147,7 +147,7 @@ namespace JalbeRel
         {
             String FileName = e.Argument.ToString();
 
-            btnCancelProcess.Invoke((MethodInvoker)delegate { btnCancelProcess.Visible = true; });
+            btnCancelProcess.Invoke((MethodInvoker)delegate { btnCancelProcess.Visible = true; btnCancelProcess.Enabled = true; });
 
             byte[] Buf = null;
             int BufLen = 0;
@@ -228,6 +228,7 @@ namespace JalbeRel
             var btnLoadinvoke1 = btnCancelProcess.Invoke((MethodInvoker)delegate
             {
                 btnCancelProcess.Visible = (false);
+                btnCancelProcess.Enabled = (false);
             });
 
         }
@@ -240,7 +241,7 @@ namespace JalbeRel
         {
             String FileName = e.Argument.ToString();
 
-            btnCancelProcess.Invoke((MethodInvoker)delegate { btnCancelProcess.Visible = true; });
+            btnCancelProcess.Invoke((MethodInvoker)delegate { btnCancelProcess.Visible = true; btnCancelProcess.Enabled = true; });
 
             byte[] Buf = null;
             int BufLen = 0;
@@ -311,6 +312,7 @@ namespace JalbeRel
             var btnLoadinvoke1 = btnCancelProcess.Invoke((MethodInvoker)delegate
             {
                 btnCancelProcess.Visible = (false);
+                btnCancelProcess.Enabled = (false);
             });
         }
 

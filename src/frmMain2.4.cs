@@ -19,6 +19,7 @@ namespace JalbeRel
             this.lstvFiles.SelectedItems.Clear();
             frmSearch lstfrm = new frmSearch();
             DialogResult myResult = lstfrm.ShowDialog(this);
+            frmMain2_Activated(this, EventArgs.Empty);
         }
 
         private void SearchInList()
@@ -88,9 +89,10 @@ namespace JalbeRel
         {
             this.lstvFiles.SelectedItems.Clear();
             frmSearch lstfrm = new frmSearch();
-            // Closing the dialog brings this form back to the front, and its Activated handler
-            // then runs the search on whatever text the dialog left in frmSearch.find.
+            // Once the dialog closes, the Activated handler runs the search on whatever text the
+            // dialog left in frmSearch.find.
             DialogResult myResult = lstfrm.ShowDialog(this);
+            frmMain2_Activated(this, EventArgs.Empty);
         }
 
         #endregion
@@ -167,6 +169,8 @@ namespace JalbeRel
             if (MessageBox.Show("Are you really want to clear list?", "File Rename", MessageBoxButtons.YesNo, MessageBoxIcon.Information, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
             {
                 lstvFiles.Items.Clear();
+                Totalsizeinlist = 0;
+                tsslTotalSize.Text = "Size: " + GetSizeReadable(Totalsizeinlist);
                 tssl02.Text = "Total items: " + this.lstvFiles.Items.Count.ToString();
             }
         }
@@ -372,6 +376,8 @@ namespace JalbeRel
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            mynotifyIcon.Visible = false;
+            mynotifyIcon.Dispose();
             Application.Exit();
         }
 

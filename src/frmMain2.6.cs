@@ -48,6 +48,8 @@ namespace JalbeRel
 
         private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
         {
+            mynotifyIcon.Visible = false;
+            mynotifyIcon.Dispose();
             Application.Exit();
         }
 
@@ -77,6 +79,7 @@ namespace JalbeRel
 
             btnCancelProcess.Invoke((MethodInvoker)(() =>
             {
+                btnCancelProcess.Visible = true;
                 btnCancelProcess.Enabled = true;
             }));
 
@@ -174,6 +177,7 @@ namespace JalbeRel
             });
             btnCancelProcess.Invoke((MethodInvoker)(() =>
             {
+                btnCancelProcess.Visible = false;
                 btnCancelProcess.Enabled = false;
             }));
         }

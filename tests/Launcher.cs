@@ -5,7 +5,8 @@ using JalbeRel;
 
 /// <summary>
 /// Starts the program's own Main in this process, so that its arguments reach frmMain, prints
-/// what frmMain shows once it is up, then opens frmMain2 from frmMain's menu and prints its list.
+/// what frmMain shows once it is up, then opens frmMain2 from frmMain's menu, prints its list and
+/// ends the program through frmMain2's File > Exit.
 /// </summary>
 static class Launcher
 {
@@ -23,14 +24,13 @@ static class Launcher
             Console.WriteLine("=" + Ui.Get<ToolStripMenuItem>(form, "addToRegToolStripMenuItem").Checked);
             second.Start();
             Ui.Call(form, "openFrm2ToolStripMenuItem_Click");
-            Application.Exit();
         };
         second.Tick += (s, e) =>
         {
             second.Stop();
             var form = Application.OpenForms.OfType<frmMain2>().First();
             Console.WriteLine("=" + string.Join("|", Ui.Get<ListView>(form, "lstvFiles").Items.Cast<ListViewItem>().Select(i => i.SubItems[1].Text)));
-            form.Close();
+            Ui.Call(form, "exitToolStripMenuItem_Click");
         };
         timer.Start();
         typeof(frmMain).Assembly.EntryPoint.Invoke(null, null);

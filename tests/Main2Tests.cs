@@ -54,15 +54,18 @@ public class Main2Tests
         var form = Ui.Main2(Ui.Dir(), "txt");
         var tree = Ui.Get<TreeView>(form, "dirsTreeView");
         TreeNode node = tree.Nodes[0];
+        string path = "";
         foreach (string part in dir.Trim('/').Split('/'))
         {
             Ui.Call(form, "dirsTreeView_BeforeExpand", null, new TreeViewCancelEventArgs(node, false, TreeViewAction.Expand));
             node = node.Nodes.Cast<TreeNode>().First(n => n.Text == part);
+            tree.SelectedNode = node;
+            Ui.Pump();
+            Assert.Equal(path += "/" + part, Ui.Get<TextBox>(form, "txtPath").Text);
         }
-        tree.SelectedNode = node;
-        Ui.Pump();
 
         Assert.Equal(new[] { "a.txt", "b.txt" }, Names(form));
+        Assert.DoesNotContain(Ui.Shown, t => t.StartsWith("unexpected"));
         form.Close();
     }
 
@@ -189,18 +192,23 @@ public class Main2Tests
         Ui.Answer(Ui.Reply(DialogResult.Yes));
         Ui.Call(form, "removeAllToolStripMenuItem_Click");
         Assert.Empty(Names(form));
+        Assert.Equal("Size: 0 B", Ui.Get<ToolStripStatusLabel>(form, "tsslTotalSize").Text);
         Assert.True(File.Exists(Path.Combine(dir, "a.txt")));
         form.Close();
     }
 
     [Fact]
-    public void N9_RefreshShowsNewFiles()
+    public void N9_RefreshAfterARemoveShowsNewFilesAndTheirTotal()
     {
-        string dir = Ui.Dir("a.txt");
+        string dir = Ui.Dir("a.txt", "b.txt");
         var form = Ui.Main2(dir, "txt");
-        File.WriteAllText(Path.Combine(dir, "b.txt"), "b");
+        Row(form, "a.txt").Checked = true;
+        Ui.Answer(Ui.Reply(DialogResult.Yes));
+        Ui.Call(form, "picboxRemove_MouseClick", null, null);
+        File.WriteAllText(Path.Combine(dir, "c.txt"), "c");
         Ui.Call(form, "picboxRefresh_Click");
-        Assert.Equal(new[] { "a.txt", "b.txt" }, Names(form));
+        Assert.Equal(new[] { "a.txt", "b.txt", "c.txt" }, Names(form));
+        Assert.Equal("Size of marked files 1011 B", Ui.Get<ToolStripStatusLabel>(form, "tsslTotalSize").Text);
         form.Close();
     }
 
@@ -226,12 +234,15 @@ public class Main2Tests
         List(form).Items[1].Selected = true;
         Assert.Equal(1, List(form).SelectedIndices.Count);
         Ui.Answer(Ui.Fill<frmSearch>("btnFindOk", "txtFind", "B"));
-        Ui.Call(form, "picboxSearch_Click");
-        Ui.Call(form, "frmMain2_Activated");
+        Ui.Call(form, "findToolStripMenuItem_Click");
         Assert.Equal("b1.txt", List(form).SelectedItems[0].SubItems[1].Text);
 
         Ui.Call(form, "findNextToolStripMenuItem_Click");
         Assert.Equal("b2.txt", List(form).SelectedItems[0].SubItems[1].Text);
+
+        Ui.Answer(Ui.Fill<frmSearch>("btnFindOk", "txtFind", "A"));
+        Ui.Call(form, "picboxSearch_Click");
+        Assert.Equal("a1.txt", List(form).SelectedItems[0].SubItems[1].Text);
         form.Close();
     }
 
@@ -251,6 +262,27 @@ public class Main2Tests
         Hash(form, "mD5ToolStripMenuItem1_Click", 4);
         Hash(form, "checkSHA1ToolStripMenuItem_Click", 5);
         Assert.Equal(new[] { Crc, Md5, Sha1 }, Row(form, "a.txt").SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(3).Select(c => c.Text));
+        form.Close();
+    }
+
+    [Fact]
+    public void N12_CancelButtonShowsWhileEachWorkerRunsAndCancelsIt()
+    {
+        string dir = Ui.Dir();
+        using (var big = File.Create(Path.Combine(dir, "a.txt"))) big.SetLength(1L << 28);
+        var form = Ui.Main2(dir, "txt");
+        var cancel = Ui.Get<Button>(form, "btnCancelProcess");
+        foreach (string handler in new[] { "checkMD5ToolStripMenuItem_Click", "checkSHA1ToolStripMenuItem_Click", "checkCRC32ToolStripMenuItem_Click" })
+        {
+            Select(form, "a.txt");
+            Ui.Call(form, handler);
+            for (int i = 0; i < 100 && !(cancel.Visible && cancel.Enabled); i++) Ui.Pump(10);
+            Assert.True(cancel.Visible && cancel.Enabled, handler);
+            if (handler != "checkCRC32ToolStripMenuItem_Click") cancel.PerformClick();
+            for (int i = 0; i < 600 && cancel.Visible; i++) Ui.Pump(50);
+            Assert.False(cancel.Visible || cancel.Enabled, handler);
+        }
+        Assert.Equal(new[] { "", "" }, new[] { Row(form, "a.txt").SubItems[4].Text, Row(form, "a.txt").SubItems[5].Text });
         form.Close();
     }
 
@@ -435,15 +467,19 @@ public class Main2Tests
     [Fact]
     public void N21_TrayDoubleClickAndMenuRestoreTheHiddenWindow()
     {
-        var form = Ui.Main2(Ui.Dir(), "txt");
+        var main = Ui.Main(Ui.Dir(), "txt");
+        var form = Ui.Second(main);
         form.Hide();
         Ui.Call(form, "mynotifyIcon_MouseDoubleClick", null, null);
         Assert.True(form.Visible);
         Assert.False(Ui.Get<NotifyIcon>(form, "mynotifyIcon").Visible);
+        Assert.Single(Ui.Get<TreeView>(form, "dirsTreeView").Nodes);
+        Assert.DoesNotContain(Ui.Shown, t => t.StartsWith("unexpected"));
         form.Hide();
         Ui.Call(form, "openPFOToolStripMenuItem_Click");
         Assert.True(form.Visible);
         form.Close();
+        main.Close();
     }
 
     [Fact]

@@ -15,7 +15,7 @@ public class MainTests
     const string Policies = @"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer";
 
     [Fact]
-    public void S1_N1_StartWithFileListsItsFolderInBothWindowsAndRestoresShellCheck()
+    public void S1_N1_N26_StartWithFileListsItsFolderInBothWindowsRestoresShellCheckAndExits()
     {
         string dir = Ui.Dir("a.txt", "b.txt", "c.dat");
         using (var key = Registry.CurrentUser.CreateSubKey(Policies)) key.SetValue("EnableShellExtensions", "1");
@@ -23,9 +23,10 @@ public class MainTests
         var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Launcher).Assembly.CodeBase).LocalPath + "\" \"" + Path.Combine(dir, "a.txt") + "\"")
         { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
         var process = Process.Start(start);
+        bool exited = process.WaitForExit(60000);
+        if (!exited) process.Kill();
         string[] output = Ui.Lines(process.StandardOutput.ReadToEnd()).Where(l => l.StartsWith("=")).ToArray();
-        process.WaitForExit();
-        Assert.True(output.Length == 4, start.Arguments + process.StandardError.ReadToEnd());
+        Assert.True(exited && process.ExitCode == 0 && output.Length == 4, start.Arguments + process.StandardError.ReadToEnd());
 
         Assert.Equal("=a.txt|b.txt", output[0]);
         Assert.EndsWith(frmMain.GetSizeReadable(1010), output[1]);
@@ -34,7 +35,7 @@ public class MainTests
     }
 
     [Fact]
-    public void M1_OpenFolderListsMatchingFilesCountAndSize()
+    public void M1_OpenFolderByButtonAndTrayListsMatchingFilesCountAndSize()
     {
         string dir = Ui.Dir("a.txt", "b.txt", "c.dat");
         var form = Ui.Main(Ui.Dir(), "txt");
@@ -45,6 +46,12 @@ public class MainTests
         Assert.Equal(new[] { "a.txt", "b.txt" }, List(form).Items.Cast<string>().OrderBy(n => n));
         Assert.StartsWith("2 ", Status(form));
         Assert.EndsWith("1010 Bytes", Ui.Get<Label>(form, "lblTotalSize").Text);
+
+        Ui.Get<TextBox>(form, "txtPath").Text = Ui.Dir("d.txt");
+        Ui.Answer(Ui.Reply(DialogResult.OK, "DialogForm"));
+        Ui.Call(form, "openFileToolStripMenuItem_Click");
+        Assert.Equal(new[] { "d.txt" }, List(form).Items.Cast<string>());
+        Assert.EndsWith("505 Bytes", Ui.Get<Label>(form, "lblTotalSize").Text);
         form.Close();
     }
 
@@ -152,7 +159,6 @@ public class MainTests
         var form = Ui.Main(Ui.Dir("a1.txt", "b1.txt", "b2.txt"), "txt");
         Ui.Answer(Ui.Fill<frmSearch>("btnFindOk", "txtFind", "B"));
         Ui.Call(form, "findToolStripMenuItem_Click");
-        Ui.Call(form, "frmMain_Activated_1");
         Assert.Equal("b1.txt", List(form).SelectedItem);
 
         Ui.Call(form, "findNextToolStripMenuItem_Click");
@@ -244,21 +250,11 @@ public class MainTests
     [Fact]
     public void M15_MenuOpensSecondWindowListingTheSameStart()
     {
-        string dir = Ui.Dir();
-        var form = Ui.Main(dir, "txt");
-        Settings.Default.UpdateURL = Path.Combine(dir, "no-feed.xml");
-        frmMain2 second = null;
-        Ui.Answer(Ui.Reply(DialogResult.OK), f =>
-        {
-            if (!(f is frmMain2) || !f.Visible) return false;
-            second = (frmMain2)f;
-            f.Close();
-            return true;
-        });
-        Ui.Call(form, "openFrm2ToolStripMenuItem_Click");
+        var form = Ui.Main(Ui.Dir(), "txt");
+        var second = Ui.Second(form);
 
-        Assert.NotNull(second);
         Assert.Equal("/", Ui.Get<TreeView>(second, "dirsTreeView").Nodes[0].Text);
+        second.Close();
         form.Close();
     }
 

@@ -127,6 +127,15 @@ static class Ui
         return form;
     }
 
+    /// <summary>frmMain2 as frmMain's menu opens it; the test host's arguments name no folder, so its error is answered.</summary>
+    public static frmMain2 Second(frmMain main)
+    {
+        Settings.Default.UpdateURL = Path.Combine(Dir(), "no-feed.xml");
+        Answer(Reply(DialogResult.OK));
+        Call(main, "openFrm2ToolStripMenuItem_Click");
+        return Application.OpenForms.OfType<frmMain2>().Single();
+    }
+
     /// <summary>Gives the window X input focus, so that Form.ActiveForm is set (NOTES.md).</summary>
     public static void Focus(Form form)
     {
