@@ -401,6 +401,7 @@ public class Main2Tests
             var form = Ui.Main2(dir, "txt");
             Select(form, "a.txt");
             Ui.Call(form, "openToolStripMenuItem1_Click");
+            for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 1); i++) Ui.Pump(50);
             Ui.Call(form, "openLocationToolStripMenuItem_Click");
             for (int i = 0; i < 50 && (!File.Exists(log) || File.ReadAllLines(log).Length < 2); i++) Ui.Pump(50);
             Assert.Equal(new[] { dir + "\\a.txt", "/e,/select," + dir + "\\a.txt" }, File.ReadAllLines(log));

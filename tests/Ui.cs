@@ -133,7 +133,7 @@ static class Ui
         Settings.Default.UpdateURL = Path.Combine(Dir(), "no-feed.xml");
         Answer(Reply(DialogResult.OK));
         Call(main, "openFrm2ToolStripMenuItem_Click");
-        return Application.OpenForms.OfType<frmMain2>().Single();
+        return Application.OpenForms.OfType<frmMain2>().Last();
     }
 
     /// <summary>Gives the window X input focus, so that Form.ActiveForm is set (NOTES.md).</summary>
