@@ -95,8 +95,11 @@ public class Main2Tests
         {
             if (f.GetType().Name != "DialogForm") return false;
             var dialog = Ui.Get<FileDialog>(f, "owner");
-            Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = Path.Combine(dir, "b.txt");
-            Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+            foreach (string name in new[] { dir, "b.txt" }) // the folder first, wherever the dialog opens
+            {
+                Ui.Get<ComboBox>(dialog, "fileNameComboBox").Text = name;
+                Ui.Get<Button>(dialog, "openSaveButton").PerformClick();
+            }
             return true;
         });
         Ui.Call(form, "openToolStripMenuItem_Click");
