@@ -30,7 +30,8 @@ namespace JalbeRel
                 }
             }
             else {
-                Close();
+                // OK tells the caller that an address was given; every other close is a cancel.
+                DialogResult = DialogResult.OK;
             }
         }
 

@@ -57,6 +57,7 @@ namespace JalbeRel
             if (FBD.ShowDialog() == DialogResult.OK) {
                 txtPathFile.Text = FBD.SelectedPath;
             }
+            FBD.Dispose();
         }
     }
 }

@@ -138,11 +138,23 @@ namespace JalbeRel
                        
                         e.Node.Nodes.Clear();
                         
-                        // This call reads the folder in Tag, for example "C:\". It sits outside
-                        // the try below, so anything it throws leaves this handler.
-                        string[] Dir = System.IO.Directory.GetDirectories(e.Node.Tag.ToString()); //  -- for. eg e.Node.Tag = "C:\"   string[] oDir = =  {"C:\Program Files", 
+                        // This call reads the folder in Tag, for example "C:\". A drive that was
+                        // ejected or refuses access gets its placeholder back and stays closed, so
+                        // it can be expanded again.
+                        string[] Dir;
+                        try
+                        {
+                            Dir = System.IO.Directory.GetDirectories(e.Node.Tag.ToString()); //  -- for. eg e.Node.Tag = "C:\"   string[] oDir = =  {"C:\Program Files", 
                                                                                                     //                                                         "C:\Users"  , 
                                                                                                     //                                                         "C:\Windows" } 
+                        }
+                        catch (Exception m)
+                        {
+                            MessageBox.Show(m.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Question);
+                            e.Node.Nodes.Add("*");
+                            e.Cancel = true;
+                            return;
+                        }
 
 
                         
@@ -301,13 +313,12 @@ namespace JalbeRel
                      long filesizebyte = new FileInfo(txtPath.Text.Trim() + @"\" + file.Name).Length;
                      Totalsizeinlist = Totalsizeinlist + new FileInfo(txtPath.Text.Trim() + @"\" +  file.Name).Length;
 
-                     // file.Length / 1024 is integer division and is done before the float
-                     // conversion, so sizes are truncated to whole kilobytes. For example, 1500
-                     // bytes shows as 1 and 1023 bytes as 0.
-                     float filesize = file.Length / 1024;
+                     // The size is in kilobytes with up to two decimals. For example, 1500 bytes
+                     // shows as 1.46 and 1023 bytes as 1.
+                     float filesize = file.Length / 1024f;
 
                      listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "Size" ).Index].Tag = Convert.ToDouble(filesize);
-                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "Size" ).Index].Text = filesize.ToString("") + "";
+                     listViewItem.SubItems[lstvFiles.Columns.OfType<ColumnHeader>().First(col => col.Text == "Size" ).Index].Text = filesize.ToString("0.##") + "";
 
 
 
@@ -346,10 +357,9 @@ namespace JalbeRel
 
 
 
-           // When the text already holds "Marked:", the new count is appended to the existing text
-           // instead of replacing it.
+           // When the text already holds "Marked:", it is replaced by the new marked count.
            if (tssl01.Text.Contains("Marked:"))
-            { tssl01.Text =  tssl01.Text + "Marked:" + lstvFiles.Items.Count.ToString() + " files , ";
+            { tssl01.Text = "Marked:" + lstvFiles.Items.Count.ToString() + " files , ";
             }
             else
             {

@@ -218,7 +218,7 @@ namespace JalbeRel
             // cbSelected
             // 
             this.cbSelected.AutoSize = true;
-            this.cbSelected.Location = new System.Drawing.Point(688, 699);
+            this.cbSelected.Location = new System.Drawing.Point(26, 124);
             this.cbSelected.Name = "cbSelected";
             this.cbSelected.Size = new System.Drawing.Size(468, 17);
             this.cbSelected.TabIndex = 16;

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.IO;
+using System.Text.RegularExpressions;
 using System.Windows.Forms;
 using Microsoft.Win32;
 
@@ -120,6 +121,15 @@ namespace JalbeRel
             toolStripStatusLabel1.Text = TotalFiles.ToString() + " ไฟล์ในไดเรค์ทอรี่";
         }
 
+        /// <summary>
+        /// The item's name with every "." plus the extension removed, in any case, since GetFiles on
+        /// Windows matches the extension in any case: "report.TXT" becomes "report" for "txt".
+        /// </summary>
+        private string WithoutFormat(string item)
+        {
+            return Regex.Replace(item, Regex.Escape("." + txtFormat.Text), "", RegexOptions.IgnoreCase);
+        }
+
         private void btnMakeFolder_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel1.Text = "";
@@ -142,12 +152,12 @@ namespace JalbeRel
                     foreach (string item in lstFiles.Items)
                     {
                         // The folder name is the file name with "." plus the extension removed,
-                        // for example "report.txt" becomes "report". Replace removes every
+                        // for example "report.txt" becomes "report". WithoutFormat removes every
                         // occurrence, not only the ending. Existing folders are skipped and not
                         // counted.
-                        if (!System.IO.Directory.Exists(txtPath.Text + "\\" + item.Replace("." + txtFormat.Text, "")))
+                        if (!System.IO.Directory.Exists(txtPath.Text + "\\" + WithoutFormat(item)))
                         {
-                            System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + item.Replace("." + txtFormat.Text, ""));
+                            System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + WithoutFormat(item));
                             t += 1;
                         }
                     }
@@ -172,10 +182,10 @@ namespace JalbeRel
                 {
                     foreach (string item in lstFiles.CheckedItems)
                     {
-                        if (!System.IO.Directory.Exists(txtPath.Text + "\\" + item.Replace("." + txtFormat.Text, "")))
+                        if (!System.IO.Directory.Exists(txtPath.Text + "\\" + WithoutFormat(item)))
                         {
 
-                            System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + item.Replace("." + txtFormat.Text, ""));
+                            System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + WithoutFormat(item));
                             t += 1;
                         }
                     }
@@ -206,6 +216,12 @@ namespace JalbeRel
             toolStripStatusLabel1.Text = "";
             int t = 0;
 
+            // Moving into one folder names it after the first entry, so an empty list stops here.
+            if ((ckbMoveToOne.Checked == true) && (lstFiles.Items.Count <= 0))
+            {
+                toolStripStatusLabel1.Text = "คุณไม่ได้เลือกไฟล์ที่จะ...";
+                return;
+            }
 
             if ((ckbMoveToOne.Checked == false) && (cbSelected.Checked == false))
             {
@@ -215,11 +231,11 @@ namespace JalbeRel
                     {
 
                         string sSourcePath = txtPath.Text + "\\" + item;
-                        string sDestinationPath = txtPath.Text + "\\" + item.Replace("." + txtFormat.Text, "") + "\\" + item;
+                        string sDestinationPath = txtPath.Text + "\\" + WithoutFormat(item) + "\\" + item;
                         // A file is moved only when its same-named folder already exists, so
                         // btnMakeFolder must run first. Files without a folder stay put and are
                         // not counted.
-                        if (System.IO.Directory.Exists(txtPath.Text + "\\" + item.Replace("." + txtFormat.Text, "")))
+                        if (System.IO.Directory.Exists(txtPath.Text + "\\" + WithoutFormat(item)))
                         {
                             // File.Move throws if the destination file already exists. The catch
                             // ends the whole loop, and files already moved stay moved.
@@ -239,7 +255,7 @@ namespace JalbeRel
             else if ((ckbMoveToOne.Checked == true) && (cbSelected.Checked == false))
             {
                 //Remove text format
-                string firdir = lstFiles.Items[0].ToString().Replace("." + txtFormat.Text, "");
+                string firdir = WithoutFormat(lstFiles.Items[0].ToString());
                 string moveTo = txtFolderName.Text.Trim();
 
                 //Create text directory
@@ -251,7 +267,7 @@ namespace JalbeRel
                 }
                 else if (txtFolderName.Text == "")
                 {
-                    System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + lstFiles.Items[0].ToString().Replace("." + txtFormat.Text, ""));
+                    System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + WithoutFormat(lstFiles.Items[0].ToString()));
                 }
 
                 try
@@ -304,7 +320,7 @@ namespace JalbeRel
 
 
                 //Remove text format
-                var firdir = lstFiles.Items[0].ToString().Replace("." + txtFormat.Text, "");
+                var firdir = WithoutFormat(lstFiles.Items[0].ToString());
                 var moveTo = txtFolderName.Text.Trim();
 
                 //Create text directory
@@ -314,7 +330,7 @@ namespace JalbeRel
                 }
                 else if (txtFolderName.Text == "")
                 {
-                    System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + lstFiles.Items[0].ToString().Replace("." + txtFormat.Text, ""));
+                    System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + WithoutFormat(lstFiles.Items[0].ToString()));
                 }
 
                 try
@@ -375,10 +391,10 @@ namespace JalbeRel
                             {
 
                                 string sSourcePath = txtPath.Text + "\\" + item;
-                                string sDestinationPath = txtPath.Text + "\\" + item.Replace("." + txtFormat.Text, "") + "\\" + item;
+                                string sDestinationPath = txtPath.Text + "\\" + WithoutFormat(item) + "\\" + item;
 
 
-                                if (System.IO.Directory.Exists(txtPath.Text + "\\" + item.Replace("." + txtFormat.Text, "")))
+                                if (System.IO.Directory.Exists(txtPath.Text + "\\" + WithoutFormat(item)))
                                 {
                                     System.IO.File.Move(sSourcePath, sDestinationPath);
                                     t += 1;
@@ -411,7 +427,7 @@ namespace JalbeRel
         private void btnRemove_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel1.Text = "";
-            if (lstFiles.CheckedItems.Count >= 0)
+            if (lstFiles.CheckedItems.Count > 0)
             {
                 if (lstFiles.Items.Count > 0)
                 {
@@ -435,9 +451,8 @@ namespace JalbeRel
                         {
                             lstFiles.Items.RemoveAt(indices[i]);
                         }
-
+                        toolStripStatusLabel1.Text = indices.Length.ToString() + " ไฟล์ ถูกลบทิ้งแล้ว เก่งสัด!";
                     }
-                    toolStripStatusLabel1.Text = indices.Length.ToString() + " ไฟล์ ถูกลบทิ้งแล้ว เก่งสัด!";
 
                     // The total size is recomputed over the remaining entries, so it always
                     // matches what the list shows.
@@ -779,10 +794,11 @@ namespace JalbeRel
 
                         // The Directory entry runs the executable with no argument. The lnkfile
                         // entry adds %1 so the clicked file's path reaches LoadFileFromExplorer.
-                        // Writing under ClassesRoot needs administrator rights, and a failure
-                        // lands in the catch below.
-                        Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"Directory\shell\MFolderDalrorel\command").SetValue("", Application.ExecutablePath);
-                        Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"lnkfile\shell\MFolderDalrorel\command").SetValue("", Application.ExecutablePath + " %1");
+                        // Both paths are quoted, so spaces in them split nothing. Writing under
+                        // ClassesRoot needs administrator rights, and a failure lands in the catch
+                        // below.
+                        Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"Directory\shell\MFolderDalrorel\command").SetValue("", "\"" + Application.ExecutablePath + "\"");
+                        Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"lnkfile\shell\MFolderDalrorel\command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
 
                         DialogResult resultzz = MessageBox.Show("สร้าง Registry เรียบร้อย" + Environment.NewLine +
                     "โปรแกรมน่าจะทำงานได้ คงะ...",
@@ -840,6 +856,11 @@ namespace JalbeRel
                     MessageBoxButtons.OK,
                     MessageBoxIcon.Information);
             }
+            finally
+            {
+                if (RootHi != null) RootHi.Close();
+                if (RootGz != null) RootGz.Close();
+            }
         }
         private void CheckedRegistryOneZero()
         {
@@ -870,12 +891,12 @@ namespace JalbeRel
             if (args.Length > 1)
             {
                 string dirPath = Environment.GetCommandLineArgs()[1];
-                string FilePath = Path.GetDirectoryName(Environment.GetCommandLineArgs()[1].ToString());
+                string FilePath = Path.GetDirectoryName(string.Join(" ", args, 1, args.Length - 1));
                 txtPath.Text = FilePath;
                 // The arguments are joined again because an unquoted %1 containing spaces arrives
                 // split into several arguments. For example, "C:\My Docs\a.txt" arrives as "C:\My"
-                // and "Docs\a.txt"; joining them rebuilds the full path, and the extension "txt"
-                // becomes the filter.
+                // and "Docs\a.txt"; joining them rebuilds the full path, whose folder is listed,
+                // and the extension "txt" becomes the filter.
                 txtFormat.Text = Path.GetExtension(string.Join(" ", args)).Replace(".", "").Trim();
                 GetFile();
             }
@@ -895,9 +916,9 @@ namespace JalbeRel
             string FilePath = "";
             foreach (string fullName in pic)
             {
-                // The dropped paths are concatenated without a separator. With a single file, the
-                // folder and extension come from that file.
-                FilePath += fullName.ToString();
+                // The folder and extension come from the last dropped file; the dropped files
+                // share one folder.
+                FilePath = fullName.ToString();
             }
             txtPath.Text = Path.GetDirectoryName(FilePath);
             txtFormat.Text = Path.GetExtension(FilePath).Replace(".", "").Trim();
@@ -906,7 +927,8 @@ namespace JalbeRel
 
         private void lstFiles_DragEnter(object sender, DragEventArgs e)
         {
-            e.Effect = DragDropEffects.Move;
+            // Only dropped files are taken; DragDrop reads them as a file list.
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         private void frmMain_Resize(object sender, EventArgs e)
@@ -1068,7 +1090,7 @@ namespace JalbeRel
                 {
                     // Names are copied without "." plus the extension, one per line, in the list's
                     // sorted order.
-                    eng = eng + item.Replace("." + txtFormat.Text, "") + Environment.NewLine;
+                    eng = eng + WithoutFormat(item) + Environment.NewLine;
                 }
                 Clipboard.SetText(eng);
 
@@ -1090,9 +1112,7 @@ namespace JalbeRel
 
                         if (lstFiles.GetItemChecked(i) == true)
                         {
-                            // Here the extension is lower-cased before removal, so names match
-                            // only when their extension is lower case.
-                            engSec = engSec + lstFiles.Items[i].ToString().Replace("." + txtFormat.Text.ToLower(), "") + Environment.NewLine;
+                            engSec = engSec + WithoutFormat(lstFiles.Items[i].ToString()) + Environment.NewLine;
                         }
                     }
                     Clipboard.SetText(engSec);
@@ -1153,8 +1173,11 @@ namespace JalbeRel
 
                     FrmGetLink frm4 = new FrmGetLink();
                     // The dialog is modal, so FrmGetLink.CustomURL has been set by the time the
-                    // loop reads it.
-                    frm4.ShowDialog();
+                    // loop reads it. A cancelled dialog leaves the clipboard as it was.
+                    if (frm4.ShowDialog() != DialogResult.OK)
+                    {
+                        return;
+                    }
 
                     for (int i = 0; i < x; i++)
                     {

@@ -82,15 +82,15 @@ namespace JalbeRel
         }
 
         /// <summary>
-        /// Every control is touched through Invoke, so this method can run off the UI thread. The
-        /// CRC32 text goes into column 3 of the row at SelectedIteminList.
+        /// Every control is read and written through Invoke, so this method can run off the UI
+        /// thread. The CRC32 text goes into column 3 of the row at SelectedIteminList.
         /// </summary>
         public void CalcuteCRC32()
         {
             progressBar1.Invoke((MethodInvoker)delegate { progressBar1.Value = 0; });
             // The path is built from the folder text box plus the file name stored for the list.
             // Both must be set before this runs.
-            string FileName = (string)txtPath.Text + @"\" + FileNameinList;
+            string FileName = (string)txtPath.Invoke(new Func<string>(() => txtPath.Text)) + @"\" + FileNameinList;
             progressBar1.Invoke((MethodInvoker)delegate { progressBar1.Style = ProgressBarStyle.Marquee; progressBar1.MarqueeAnimationSpeed = 30; });
             Stopwatch TimeProcess = Stopwatch.StartNew();
 
@@ -98,7 +98,7 @@ namespace JalbeRel
             string hash = string.Empty;
             try
             {
-                using (FileStream fs = File.Open((FileName), FileMode.Open))
+                using (FileStream fs = File.OpenRead(FileName))
                 {
                     foreach (byte b in crc32.ComputeHash(fs))
                     {
@@ -149,7 +149,7 @@ namespace JalbeRel
 
             btnCancelProcess.Invoke((MethodInvoker)delegate { btnCancelProcess.Visible = true; btnCancelProcess.Enabled = true; });
 
-            byte[] Buf = null;
+            byte[] Buf = new byte[0];
             int BufLen = 0;
             long TotalSize = 0;
             long SizeNdone = 0;
@@ -209,11 +209,15 @@ namespace JalbeRel
 
         private void bkwHash_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // Cancelled is checked before e.Result is read, because BackgroundWorker throws when
-            // Result is accessed on a cancelled run.
+            // Cancelled and Error are checked before e.Result is read, because BackgroundWorker
+            // throws when Result is accessed on a cancelled or failed run.
             if ((e.Cancelled == true))
             {
                 tssl01.Text = "Canceled";
+            }
+            else if (e.Error != null)
+            {
+                tssl01.Text = "MD5 Error: " + e.Error.Message;
             }
             else
             {
@@ -243,7 +247,7 @@ namespace JalbeRel
 
             btnCancelProcess.Invoke((MethodInvoker)delegate { btnCancelProcess.Visible = true; btnCancelProcess.Enabled = true; });
 
-            byte[] Buf = null;
+            byte[] Buf = new byte[0];
             int BufLen = 0;
             long TotalSize = 0;
             long SizeNdone = 0;
@@ -298,6 +302,10 @@ namespace JalbeRel
             if ((e.Cancelled == true))
             {
                 tssl01.Text = "SHA1 Canceled";
+            }
+            else if (e.Error != null)
+            {
+                tssl01.Text = "SHA1 Error: " + e.Error.Message;
             }
             else
             {

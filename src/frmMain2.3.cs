@@ -47,6 +47,7 @@ namespace JalbeRel
                 catch (Exception ex)
                 {
                     DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    if (result1 == DialogResult.Retry) MakeFolder();
                 }
             }
             
@@ -74,6 +75,7 @@ namespace JalbeRel
                 catch (Exception ex)
                 {
                     DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    if (result1 == DialogResult.Retry) MakeFolder();
                 }
             }
         }
@@ -123,6 +125,7 @@ namespace JalbeRel
             catch (Exception ex)
             {
                 DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                if (result1 == DialogResult.Retry) MoveFileToFolder();
             }
         }
 

@@ -301,10 +301,10 @@ namespace JalbeRel
                 {
                     if (rkAdmin == null)
                     {
-                        // The context-menu command passes the clicked folder as %1 without quotes.
-                        // A folder path with spaces therefore arrives as several arguments.
+                        // The context-menu command passes the clicked folder as a quoted %1, so a
+                        // folder path with spaces arrives as one argument.
                         Registry.ClassesRoot.CreateSubKey(@"Directory\shell\WELRATIXMakeFolder").SetValue("Icon", Application.ExecutablePath);
-                        Registry.ClassesRoot.CreateSubKey(@"Directory\shell\WELRATIXMakeFolder\command").SetValue("", Application.ExecutablePath + " %1");
+                        Registry.ClassesRoot.CreateSubKey(@"Directory\shell\WELRATIXMakeFolder\command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
                         System.Windows.Forms.DialogResult result = MessageBox.Show("Administrative Privilege is Needed " + Environment.NewLine + "Please Restart as Administrator", "WELRATIX Integration", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
 
@@ -323,11 +323,10 @@ namespace JalbeRel
                 else
                 {
                     // Removal is tied to whether the .rar user key exists, not whether the shell
-                    // key exists. If the shell key is missing, OpenSubKey returns null and the
-                    // call on it throws into the catch.
+                    // key exists. A missing shell key has nothing to delete.
                     if (rkUser != null)
                     {
-                        Registry.ClassesRoot.OpenSubKey(@"Directory\shell\WELRATIXMakeFolder", true).DeleteSubKeyTree("command");
+                        Registry.ClassesRoot.OpenSubKey(@"Directory\shell\WELRATIXMakeFolder", true)?.DeleteSubKeyTree("command");
 
                         RegistryKey folderandopenWithList = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.rar\OpenWithList", true);
                         folderandopenWithList.SetValue("a", "Folder.exe");
@@ -340,6 +339,11 @@ namespace JalbeRel
             catch (Exception)
             {
                 MessageBox.Show("Associated failed with Error" + Environment.NewLine + "Run the software As a Administrator", "WELRATIX Error Dialog", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            finally
+            {
+                if (rkAdmin != null) rkAdmin.Close();
+                if (rkUser != null) rkUser.Close();
             }
         }
 
@@ -401,8 +405,10 @@ namespace JalbeRel
         private void frmMain2_Shown(object sender, EventArgs e)
         {
             CheckedRegistryOneZero();
-            // The update check runs on its own thread so that showing the form is not blocked.
+            // The update check runs on its own thread so that showing the form is not blocked. It
+            // is a background thread, so closing the program does not wait for it.
             Thread checkForUpdate = new Thread(CheckForUpdateStart);
+            checkForUpdate.IsBackground = true;
             checkForUpdate.Start();
         }
 
@@ -412,11 +418,11 @@ namespace JalbeRel
             if (sCommandLineElements.Length > 1)
             {
                 string Name = Environment.GetCommandLineArgs()[1];
-                string Paaath = Path.GetDirectoryName(Environment.GetCommandLineArgs()[1].ToString());
+                string Paaath = Path.GetDirectoryName(string.Join(" ", sCommandLineElements, 1, sCommandLineElements.Length - 1));
                 this.txtPath.Text = Paaath;
-                // The extension comes from all arguments joined with spaces. This covers a dropped
-                // path that was split on its spaces. When the first argument is a folder, the
-                // result is usually empty.
+                // The folder and the extension come from the arguments joined with spaces. This
+                // covers a dropped path that was split on its spaces. When the first argument is a
+                // folder, the extension is usually empty.
                 txtExtentions.Text = Path.GetExtension(string.Join(" ", sCommandLineElements)).Replace(".", "").Trim();
                 OpenFilesFromDir();
                 return;
@@ -482,9 +488,8 @@ namespace JalbeRel
 
         private void lstvFiles_DragEnter(object sender, DragEventArgs e)
         {
-            // Every drag is accepted as a move whatever its data, so the cast in DragDrop expects
-            // file-drop data.
-            e.Effect = DragDropEffects.Move;
+            // Only dropped files are accepted, as the cast in DragDrop expects file-drop data.
+            e.Effect = e.Data.GetDataPresent(DataFormats.FileDrop) ? DragDropEffects.Move : DragDropEffects.None;
         }
 
         #endregion

@@ -239,8 +239,8 @@ namespace JalbeRel
                 // FileInfo.Length throws if the file disappears between the dialog and this line.
                 long totalsizeind = new FileInfo(@txtPath.Text.Trim() + @"\" + dlg.SafeFileName.ToString()).Length;
 
-                // The running total only grows here. The Clear above does not reset it.
-                Totalsizeinlist += new FileInfo(@txtPath.Text.Trim() + @"\" + dlg.SafeFileName.ToString()).Length;
+                // The list holds this one file, so the total is its size.
+                Totalsizeinlist = new FileInfo(@txtPath.Text.Trim() + @"\" + dlg.SafeFileName.ToString()).Length;
 
                 itemX.SubItems.Add(GetSizeReadable(totalsizeind));
                 // The three empty subitems fill columns 3 to 5, so the checksum indexes 3, 4 and 5
@@ -297,6 +297,15 @@ namespace JalbeRel
 
         #region Check Button Click Events
         /// <summary>
+        /// One hash runs at a time: the three workers share the row index, the progress bar and the
+        /// cancel button, and a busy worker refuses a second start.
+        /// </summary>
+        private bool HashRunning()
+        {
+            return bkwCRC.IsBusy || bkwHash.IsBusy || bkwHashSHA1.IsBusy;
+        }
+
+        /// <summary>
         /// 
         /// Υπολογισμος CRC32 στην επιλεγμενη <item>
         /// 
@@ -318,9 +327,11 @@ namespace JalbeRel
                     if (lstvFiles.SelectedItems[0].SubItems[3].Text.Replace(@"X", "") == "Error")
                     {
                         tssl01.Text = "ERROR_CHECKSUM";
-                        bkwHash.Dispose();
+                        bkwCRC.Dispose();
                         return;// if file not exist stop
                     }
+
+                    if (HashRunning()) return;
 
                     tssl01.Text = "CRC32:\t" + lstvFiles.SelectedItems[0].SubItems[1].Text + @" size:"
                         + lstvFiles.SelectedItems[0].SubItems[2].Text;
@@ -364,6 +375,8 @@ namespace JalbeRel
                         return;// if file not exist stop
                     }
 
+                    if (HashRunning()) return;
+
                     tssl01.Text = "MD5:\t\t" + lstvFiles.SelectedItems[0].SubItems[1].Text +
                         @" size:" + lstvFiles.SelectedItems[0].SubItems[2].Text;
 
@@ -400,6 +413,8 @@ namespace JalbeRel
                         bkwHashSHA1.Dispose();
                         return;// if file not exist stop
                     }
+
+                    if (HashRunning()) return;
 
                     tssl01.Text = "SHA-1:\t\t" + lstvFiles.SelectedItems[0].SubItems[1].Text + 
                         @" size:" + lstvFiles.SelectedItems[0].SubItems[2].Text;

@@ -92,16 +92,21 @@ namespace JalbeRel
             var crc32 = new Crc32();
             String hash = String.Empty;
             try {                 
-                // Files are opened with File.Open and the default sharing, so a file another
-                // process holds for writing fails. That exception is caught below and shown in a
-                // dialog.
-                using (System.IO.FileStream fs = System.IO.File.Open(path, System.IO.FileMode.Open))
+                // Files are opened for reading and shared for reading, so a read-only file or one
+                // another program reads can be hashed. A file another process holds for writing
+                // fails; that exception is shown in a dialog below.
+                using (System.IO.FileStream fs = System.IO.File.OpenRead(path))
                 {
                     totalBytes = fs.Length;
-                    // The whole checksum is computed here before the loop starts. The loop below
-                    // only formats the result bytes, so cancelling stops the hex string from being
-                    // built, not the file read.
-                    byte[] hashBytes = crc32.ComputeHash(fs);                   
+                    // The file is read in 128 KB blocks, and a cancel stops the read after the
+                    // current block. The loop below then formats the result bytes, and sees the
+                    // cancel at its first byte.
+                    byte[] buffer = new byte[128 * 1024];
+                    int read;
+                    while (!bkwCRC.CancellationPending && (read = fs.Read(buffer, 0, buffer.Length)) > 0)
+                        crc32.TransformBlock(buffer, 0, read, null, 0);
+                    crc32.TransformFinalBlock(buffer, 0, 0);
+                    byte[] hashBytes = crc32.Hash;
                     foreach (byte b in hashBytes)
                     {
                         if (bkwCRC.CancellationPending)
@@ -120,13 +125,14 @@ namespace JalbeRel
 
             }catch(Exception ex)
             {
-                // On failure e.Result is never set. The completed handler still writes the row's
-                // CRC32 cell, left empty.
+                // The failure is shown, then handed on as the run's error, so the completed
+                // handler leaves the row's CRC32 cell as it was.
                 MessageBox.Show(ex.ToString(), "EXCEPTION",MessageBoxButtons.OK, MessageBoxIcon.Error);
                 progressBar1.Invoke((MethodInvoker)delegate
                 {
                     progressBar1.Value = 100;
                 });
+                throw;
             }           
         }
 
@@ -150,6 +156,10 @@ namespace JalbeRel
                 {
                     tssl01.Text = "CANCELLED";
                 }));
+            }
+            else if (e.Error != null)
+            {
+                tssl01.Text = "CRC32 Error: " + e.Error.Message;
             }
             else
             {
@@ -253,9 +263,11 @@ namespace JalbeRel
                     if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nCRC32: ", "") == "DIRECTORY")
                     {
                         tssl01.Text = "Selected Item can'be count !";
-                        bkwHash.Dispose();
+                        bkwCRC.Dispose();
                         return;
                     }
+
+                    if (HashRunning()) return;
 
                     tssl01.Text = "Counting. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
 
@@ -263,7 +275,6 @@ namespace JalbeRel
                     // which row to update.
                     SelectedIteminList = lstvFiles.SelectedIndices[0];
 
-                    // RunWorkerAsync throws if this worker is still busy with an earlier file.
                     bkwCRC.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     return;
                 }             
@@ -283,6 +294,8 @@ namespace JalbeRel
                         bkwHash.Dispose();
                         return;
                     }
+
+                    if (HashRunning()) return;
 
                     tssl01.Text = "Counting MD5. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
 
@@ -307,6 +320,8 @@ namespace JalbeRel
                         bkwHashSHA1.Dispose();
                         return;
                     }
+
+                    if (HashRunning()) return;
 
                     tssl01.Text = "Counting SHA-1. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
 
@@ -440,13 +455,15 @@ namespace JalbeRel
                 {
                     FrmGetLink frm = new FrmGetLink();
                     DialogResult result = frm.ShowDialog();
-
+                    if (result != DialogResult.OK)
+                    {
+                        return;
+                    }
 
                     foreach (ListViewItem item in lstvFiles.CheckedItems)
                     {
                         // The link is the base URL from FrmGetLink followed by the file name,
-                        // escaped. The dialog's result is not checked, so the links are built even
-                        // if the dialog is cancelled.
+                        // escaped. A cancelled dialog returned above, leaving the clipboard as it was.
                         strCopyList = strCopyList + Uri.EscapeUriString(FrmGetLink.CustomURL + item.SubItems[1].Text) + Environment.NewLine;
                     }
                                    

@@ -68,6 +68,7 @@ namespace JalbeRel
             frmGetPath frmGetPath = new frmGetPath();
             DialogResult dg = frmGetPath.ShowDialog();
             dirPath = frmGetPath.Dirpath;
+            frmGetPath.Dispose();
             // An empty path means the dialog gave no folder. No files are written and the count
             // stays 0.
             if (dirPath != string.Empty)

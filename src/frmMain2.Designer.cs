@@ -434,7 +434,7 @@ namespace JalbeRel
             // 
             this.compareHASHToolStripMenuItem1.Name = "compareHASHToolStripMenuItem1";
             this.compareHASHToolStripMenuItem1.ShortcutKeys = ((System.Windows.Forms.Keys)(((System.Windows.Forms.Keys.Alt | System.Windows.Forms.Keys.Shift) 
-            | System.Windows.Forms.Keys.M)));
+            | System.Windows.Forms.Keys.H)));
             this.compareHASHToolStripMenuItem1.Size = new System.Drawing.Size(286, 38);
             this.compareHASHToolStripMenuItem1.Text = "Compare Compare";
             this.compareHASHToolStripMenuItem1.Click += new System.EventHandler(this.compareHASHToolStripMenuItem1_Click);

@@ -51,6 +51,7 @@ public class Main2Tests
     public void N2_ExpandingListsSubfoldersAndSelectingListsFiles()
     {
         string dir = Ui.Dir("a.txt", "b.txt");
+        Directory.CreateDirectory(Path.Combine(dir, "sub", "inner"));
         var form = Ui.Main2(Ui.Dir(), "txt");
         var tree = Ui.Get<TreeView>(form, "dirsTreeView");
         TreeNode node = tree.Nodes[0];
@@ -66,6 +67,18 @@ public class Main2Tests
 
         Assert.Equal(new[] { "a.txt", "b.txt" }, Names(form));
         Assert.DoesNotContain(Ui.Shown, t => t.StartsWith("unexpected"));
+
+        // A folder gone since its node was listed keeps its placeholder and expands once back.
+        Ui.Call(form, "dirsTreeView_BeforeExpand", null, new TreeViewCancelEventArgs(node, false, TreeViewAction.Expand));
+        node = node.Nodes[0];
+        Directory.Delete(Path.Combine(dir, "sub"), true);
+        Ui.Answer(Ui.Reply(DialogResult.OK));
+        var expand = new TreeViewCancelEventArgs(node, false, TreeViewAction.Expand);
+        Ui.Call(form, "dirsTreeView_BeforeExpand", null, expand);
+        Assert.True(expand.Cancel);
+        Directory.CreateDirectory(Path.Combine(dir, "sub", "inner"));
+        Ui.Call(form, "dirsTreeView_BeforeExpand", null, new TreeViewCancelEventArgs(node, false, TreeViewAction.Expand));
+        Assert.Equal("inner", node.Nodes[0].Text);
         form.Close();
     }
 
@@ -252,11 +265,15 @@ public class Main2Tests
     [Fact]
     public void N12_HashesOfSmallFileLandInTheirCells()
     {
-        var form = Ui.Main2(HashDir(), "txt");
+        string dir = HashDir();
+        var form = Ui.Main2(dir, "txt");
         Select(form, "a.txt");
-        Hash(form, "checkCRC32ToolStripMenuItem_Click", 3);
-        Hash(form, "checkMD5ToolStripMenuItem_Click", 4);
-        Hash(form, "sHA1ToolStripMenuItem1_Click", 5);
+        using (File.Open(Path.Combine(dir, "a.txt"), FileMode.Open, FileAccess.Read, FileShare.Read)) // read by another program
+        {
+            Hash(form, "checkCRC32ToolStripMenuItem_Click", 3);
+            Hash(form, "checkMD5ToolStripMenuItem_Click", 4);
+            Hash(form, "sHA1ToolStripMenuItem1_Click", 5);
+        }
         Assert.Equal(new[] { Crc, Md5, Sha1 }, Row(form, "a.txt").SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(3).Select(c => c.Text));
 
         Ui.Call(form, "picboxRefresh_Click");
@@ -265,6 +282,33 @@ public class Main2Tests
         Hash(form, "mD5ToolStripMenuItem1_Click", 4);
         Hash(form, "checkSHA1ToolStripMenuItem_Click", 5);
         Assert.Equal(new[] { Crc, Md5, Sha1 }, Row(form, "a.txt").SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(3).Select(c => c.Text));
+
+        File.Delete(Path.Combine(dir, "b.txt"));
+        Select(form, "b.txt");
+        foreach (string kind in new[] { "MD5", "SHA1" })
+        {
+            Ui.Call(form, kind == "MD5" ? "checkMD5ToolStripMenuItem_Click" : "checkSHA1ToolStripMenuItem_Click");
+            for (int i = 0; i < 100 && !Status(form).StartsWith(kind + " Error"); i++) Ui.Pump(50);
+            Assert.StartsWith(kind + " Error: ", Status(form));
+        }
+        form.Close();
+    }
+
+    [Fact]
+    public void N12_OneHashRunsAtATimeAndKeepsItsRow()
+    {
+        string dir = Ui.Dir("b.txt");
+        using (var big = File.Create(Path.Combine(dir, "a.txt"))) big.SetLength(1L << 28);
+        var form = Ui.Main2(dir, "txt");
+        Select(form, "a.txt");
+        Ui.Call(form, "checkCRC32ToolStripMenuItem_Click");
+        Ui.Call(form, "cRC32ToolStripMenuItem1_Click");
+        Ui.Call(form, "checkCRC32ToolStripMenuItem_Click");
+        Select(form, "b.txt");
+        Ui.Call(form, "mD5ToolStripMenuItem1_Click");
+        for (int i = 0; i < 600 && Row(form, "a.txt").SubItems[3].Text == ""; i++) Ui.Pump(50);
+        Assert.NotEqual("", Row(form, "a.txt").SubItems[3].Text);
+        Assert.Equal(new[] { "", "" }, new[] { Row(form, "b.txt").SubItems[3].Text, Row(form, "b.txt").SubItems[4].Text });
         form.Close();
     }
 
@@ -300,17 +344,17 @@ public class Main2Tests
 
         Assert.Equal("a.txt", Copied(form, "nameToolStripMenuItem_Click", DialogResult.Yes));
         Assert.Equal("a", Copied(form, "nameToolStripMenuItem_Click", DialogResult.No));
-        Assert.Equal("0", Copied(form, "sizeToolStripMenuItem_Click"));
+        Assert.Equal("0.01", Copied(form, "sizeToolStripMenuItem_Click"));
         Assert.Equal(Crc, Copied(form, "cRC32ToolStripMenuItem_Click"));
         Assert.Equal(Md5, Copied(form, "mD5ToolStripMenuItem_Click"));
         Assert.Equal(Sha1, Copied(form, "sHA1ToolStripMenuItem_Click"));
-        Assert.Equal("a   -   0", Copied(form, "nameSizeToolStripMenuItem_Click", DialogResult.No));
+        Assert.Equal("a   -   0.01", Copied(form, "nameSizeToolStripMenuItem_Click", DialogResult.No));
 
         Row(form, "a.txt").Checked = true;
         Row(form, "b.txt").Checked = true;
         Assert.Equal(new[] { "a", "b" }, Ui.Lines(Copied(form, "allNamesToolStripMenuItem_Click", DialogResult.No)).OrderBy(n => n));
-        Assert.Equal(new[] { "a.txt   -   0", "b.txt   -   0" }, Ui.Lines(Copied(form, "markedNamesSizeToolStripMenuItem_Click", DialogResult.Yes)).OrderBy(n => n));
-        Assert.Equal(new[] { "0", "0" }, Ui.Lines(Copied(form, "allSizesToolStripMenuItem_Click")));
+        Assert.Equal(new[] { "a.txt   -   0.01", "b.txt   -   0.49" }, Ui.Lines(Copied(form, "markedNamesSizeToolStripMenuItem_Click", DialogResult.Yes)).OrderBy(n => n));
+        Assert.Equal(new[] { "0.01", "0.49" }, Ui.Lines(Copied(form, "allSizesToolStripMenuItem_Click")).OrderBy(n => n));
         Assert.Contains(Crc, Ui.Lines(Copied(form, "allCRC32ToolStripMenuItem_Click")));
         Assert.Contains(Md5, Ui.Lines(Copied(form, "allMD5ToolStripMenuItem_Click")));
         Assert.Contains(Sha1, Ui.Lines(Copied(form, "allSHA1ToolStripMenuItem_Click")));
@@ -448,6 +492,7 @@ public class Main2Tests
     [Fact]
     public void N20_ShellIntegrationWritesAndRemovesEntriesAndIsRestored()
     {
+        Registry.ClassesRoot.DeleteSubKeyTree(@"Directory\shell\WELRATIXMakeFolder", false);
         var form = Ui.Main2(Ui.Dir(), "txt");
         var item = Ui.Get<ToolStripMenuItem>(form, "shellIntegrationToolStripMenuItem");
         Ui.Answer(Ui.Reply(DialogResult.OK));
@@ -455,7 +500,7 @@ public class Main2Tests
         if (!item.Checked) { Ui.Answer(Ui.Reply(DialogResult.OK)); item.Checked = true; }
         var openWith = @"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.rar\OpenWithList";
         Assert.Equal("WELRATIXMakeFolder.exe", Registry.CurrentUser.OpenSubKey(openWith).GetValue("a"));
-        Assert.NotNull(Registry.ClassesRoot.OpenSubKey(@"Directory\shell\WELRATIXMakeFolder\command"));
+        Assert.Equal("\"" + Application.ExecutablePath + "\" \"%1\"", Registry.ClassesRoot.OpenSubKey(@"Directory\shell\WELRATIXMakeFolder\command").GetValue(""));
         form.Close();
 
         form = Ui.Main2(Ui.Dir(), "txt");

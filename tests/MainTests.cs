@@ -17,10 +17,12 @@ public class MainTests
     [Fact]
     public void S1_N1_N26_StartWithFileListsItsFolderInBothWindowsRestoresShellCheckAndExits()
     {
-        string dir = Ui.Dir("a.txt", "b.txt", "c.dat");
+        string dir = Ui.Dir("a.txt", "b.txt", "c.dat") + " x";
+        Directory.Move(dir.Substring(0, dir.Length - 2), dir);
         using (var key = Registry.CurrentUser.CreateSubKey(Policies)) key.SetValue("EnableShellExtensions", "1");
         Registry.ClassesRoot.CreateSubKey(@"Directory\shell\MFolderDalrorel\command").Close();
-        var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Launcher).Assembly.CodeBase).LocalPath + "\" \"" + Path.Combine(dir, "a.txt") + "\"")
+        // The path is not quoted, so it arrives split at its space, as an unquoted %1 does.
+        var start = new ProcessStartInfo("mono", "\"" + new Uri(typeof(Launcher).Assembly.CodeBase).LocalPath + "\" " + Path.Combine(dir, "a.txt"))
         { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
         var process = Process.Start(start);
         bool exited = process.WaitForExit(60000);
@@ -71,7 +73,7 @@ public class MainTests
     {
         string dir = Ui.Dir("a.txt", "c.dat", "d.dat");
         var form = Ui.Main(Ui.Dir(), "txt");
-        var data = new DataObject(DataFormats.FileDrop, new[] { Path.Combine(dir, "c.dat") });
+        var data = new DataObject(DataFormats.FileDrop, new[] { Path.Combine(dir, "a.txt"), Path.Combine(dir, "c.dat") });
         Ui.Call(form, "lstFiles_DragDrop", null, new DragEventArgs(data, 0, 0, 0, DragDropEffects.Move, DragDropEffects.Move));
 
         Assert.Equal(dir, Ui.Get<TextBox>(form, "txtPath").Text);
@@ -86,6 +88,7 @@ public class MainTests
         var form = Ui.Main(dir, "txt");
         List(form).SetItemChecked(List(form).Items.IndexOf("b.txt"), true);
         Assert.True(Ui.Get<CheckBox>(form, "cbSelected").Checked);
+        Assert.True(form.ClientRectangle.Contains(Ui.Get<CheckBox>(form, "cbSelected").Location));
         Ui.Call(form, "btnMakeFolder_Click");
         Assert.True(Directory.Exists(Path.Combine(dir, "b")));
         Assert.False(Directory.Exists(Path.Combine(dir, "a")));
@@ -118,6 +121,9 @@ public class MainTests
 
         Assert.True(File.Exists(Path.Combine(dir, "one", "c.txt")));
         Assert.True(File.Exists(Path.Combine(dir, "b.txt")));
+        List(form).Items.Clear();
+        Ui.Call(form, "btnMove_Click");
+        Assert.Equal("คุณไม่ได้เลือกไฟล์ที่จะ...", Status(form));
         toOne.Checked = false;
         Assert.False(Ui.Get<TextBox>(form, "txtFolderName").Visible);
         form.Close();
@@ -200,6 +206,7 @@ public class MainTests
     public void M11_ShellIntegrationWritesAndRemovesRegistryEntries()
     {
         using (var key = Registry.CurrentUser.CreateSubKey(Policies)) key.SetValue("EnableShellExtensions", "0");
+        Registry.ClassesRoot.DeleteSubKeyTree(@"Directory\shell\MFolderDalrorel", false);
         var form = Ui.Main(Ui.Dir(), "txt");
         var item = Ui.Get<ToolStripMenuItem>(form, "addToRegToolStripMenuItem");
         Assert.False(item.Checked);
@@ -207,6 +214,7 @@ public class MainTests
         item.Checked = true;
         Assert.Equal("1", Registry.CurrentUser.OpenSubKey(Policies).GetValue("EnableShellExtensions"));
         Assert.NotNull(Registry.ClassesRoot.OpenSubKey(@"Directory\shell\MFolderDalrorel\command"));
+        Assert.Equal("\"" + Application.ExecutablePath + "\" \"%1\"", Registry.ClassesRoot.OpenSubKey(@"lnkfile\shell\MFolderDalrorel\command").GetValue(""));
 
         item.Checked = false;
         Assert.Equal("0", Registry.CurrentUser.OpenSubKey(Policies).GetValue("EnableShellExtensions"));
