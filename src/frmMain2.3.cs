@@ -28,8 +28,8 @@ namespace JalbeRel
             }
             if (chboxOnlySelected.Checked == false)
             {
-                // The first exception ends the loop. Folders made before it stay on disk, and the
-                // status stays blank.
+                // The first exception ends the loop. Folders made before it stay on disk, the
+                // status stays blank, and Retry runs the whole step again.
                 try
                 {
                     foreach (ListViewItem m_item in lstvFiles.Items)
@@ -95,7 +95,8 @@ namespace JalbeRel
             {
                 items = lstvFiles.CheckedItems;
             }
-            // The first exception ends the loop. Files moved before it stay moved.
+            // The first exception ends the loop. Files moved before it stay moved; Retry runs the
+            // whole step again.
             try
             {
                 string oneFolder = txtFolderName.Text.Trim();
