@@ -67,7 +67,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -113,7 +113,7 @@ namespace JalbeRel
             }
             catch (Exception ex)
             {
-                DialogResult result = MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
                 MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
             }
             // This runs even after an exception, showing however many files were added before the
@@ -139,7 +139,7 @@ namespace JalbeRel
             // could not be derived from the file name.
             if ((txtFormat.Text == "*") || (txtFormat.Text == "*.*"))
             {
-                DialogResult result = MessageBox.Show("....." + txtFormat.Text + " ... ลองใหม่อีกที!!",
+                MessageBox.Show("....." + txtFormat.Text + " ... ลองใหม่อีกที!!",
                     "Opp....",
                 MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 return;
@@ -165,7 +165,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -185,7 +185,7 @@ namespace JalbeRel
                         if (!System.IO.Directory.Exists(txtPath.Text + "\\" + WithoutFormat(item)))
                         {
 
-                            System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + WithoutFormat(item));
+                            System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + WithoutFormat(item));
                             t += 1;
                         }
                     }
@@ -206,7 +206,7 @@ namespace JalbeRel
             // removing the extension.
             if ((txtFormat.Text == "*") || (txtFormat.Text == "*.*" || txtFormat.Text == ".." ))
             {
-                DialogResult result = MessageBox.Show("....." + txtFormat.Text + " ย้ายไฟล์ไม่ได้...",
+                MessageBox.Show("....." + txtFormat.Text + " ย้ายไฟล์ไม่ได้...",
                     "Opp....",
                 MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 return;
@@ -263,11 +263,11 @@ namespace JalbeRel
                 {
                     // The target folder is created before the try block. CreateDirectory succeeds
                     // when the folder already exists, but a failure here is not caught.
-                    System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + @moveTo);
+                    System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + @moveTo);
                 }
                 else if (txtFolderName.Text == "")
                 {
-                    System.IO.DirectoryInfo di = System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + WithoutFormat(lstFiles.Items[0].ToString()));
+                    System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + WithoutFormat(lstFiles.Items[0].ToString()));
                 }
 
                 try
@@ -293,7 +293,7 @@ namespace JalbeRel
                     }
                     if (txtFolderName.Text == "")
                     {
-                        DialogResult result2 = MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + firdir,
+                        MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + firdir,
                     "Finished",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         // After the move the listed files are gone from the folder, so the total
@@ -302,7 +302,7 @@ namespace JalbeRel
                     }
                     else
                     {
-                        DialogResult result2 = MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + moveTo,
+                        MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + moveTo,
                     "Finished",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         toolStripStatusLabel1.Text = "รวมขนาด 0 Byte";
@@ -310,7 +310,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
 
@@ -358,14 +358,14 @@ namespace JalbeRel
 
                     if (txtFolderName.Text == "")
                     {
-                        DialogResult result2 = MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + firdir,
+                        MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + firdir,
                     "Finished",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         toolStripStatusLabel1.Text = "รวมขนาด 0 Byte";
                     }
                     else
                     {
-                        DialogResult result2 = MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + moveTo,
+                        MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + moveTo,
                     "Finished",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         toolStripStatusLabel1.Text = "รวมขนาด 0 Byte";
@@ -373,7 +373,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -611,7 +611,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -699,7 +699,7 @@ namespace JalbeRel
             lstFiles.SelectedItems.Clear();//Clear
             frmSearch frm = new frmSearch();
 
-            DialogResult result = frm.ShowDialog(this);
+            frm.ShowDialog(this);
             frmMain_Activated_1(this, EventArgs.Empty);
         }
 
@@ -800,7 +800,7 @@ namespace JalbeRel
                         Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"Directory\shell\MFolderDalrorel\command").SetValue("", "\"" + Application.ExecutablePath + "\"");
                         Microsoft.Win32.Registry.ClassesRoot.CreateSubKey(@"lnkfile\shell\MFolderDalrorel\command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
 
-                        DialogResult resultzz = MessageBox.Show("สร้าง Registry เรียบร้อย" + Environment.NewLine +
+                        MessageBox.Show("สร้าง Registry เรียบร้อย" + Environment.NewLine +
                     "โปรแกรมน่าจะทำงานได้ คงะ...",
                         "บันทึกข้อมูลเรียบร้อย...",
                         MessageBoxButtons.OK,
@@ -814,7 +814,6 @@ namespace JalbeRel
                         // calls is harmless. Each parent is created before the Explorer key.
                         Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies");
                         Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer");
-                        Microsoft.Win32.RegistryKey Ssky = Microsoft.Win32.Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer");
                     }
 
                     //Option add extensions
@@ -837,7 +836,7 @@ namespace JalbeRel
                     RegistryKey Sky = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", true);
                     Sky.SetValue(@"EnableShellExtensions", @"0");
                     Sky.Close();
-                    DialogResult result = MessageBox.Show("ลบ Registry เรียบร้อย" + Environment.NewLine +
+                    MessageBox.Show("ลบ Registry เรียบร้อย" + Environment.NewLine +
                 "ออกจากระบบ แล้ว สมัครใหม่",
                     "สถานะ : ตัวเลือกด่วน ",
                     MessageBoxButtons.OK,
@@ -848,7 +847,7 @@ namespace JalbeRel
             {
                 // Any registry failure, usually missing rights, ends up here with the same
                 // message.
-                DialogResult result2 = MessageBox.Show(
+                MessageBox.Show(
                     "Error : " + Environment.NewLine +
                 "กรุณา เปิด Registry เพื่อตรวจสอบ และ เปิดหน้าต่าง " + Environment.NewLine +
                 "ด้วยสิทธิ์ผู้ดูแลระบบ (Administrator)",
@@ -890,7 +889,6 @@ namespace JalbeRel
 
             if (args.Length > 1)
             {
-                string dirPath = Environment.GetCommandLineArgs()[1];
                 string FilePath = Path.GetDirectoryName(string.Join(" ", args, 1, args.Length - 1));
                 txtPath.Text = FilePath;
                 // The arguments are joined again because an unquoted %1 containing spaces arrives
@@ -992,7 +990,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result = MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
                   MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -1010,7 +1008,7 @@ namespace JalbeRel
 
         private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
         {
-            DialogResult result2 = new frmAbout() { StartPosition = FormStartPosition.CenterScreen }.ShowDialog(this);
+            new frmAbout() { StartPosition = FormStartPosition.CenterScreen }.ShowDialog(this);
         }
 
         private void exitToolStripMenuItem1_Click(object sender, EventArgs e)

@@ -167,7 +167,7 @@ namespace JalbeRel
                     // started only if the combined path exists on disk.
                     if (File.Exists(txtPath.Text + @"\" + filename))
                     {
-                        Process RcPrc = System.Diagnostics.Process.Start("explorer.exe", @"""" + txtPath.Text + @"\" + filename + @"""");
+                        System.Diagnostics.Process.Start("explorer.exe", @"""" + txtPath.Text + @"\" + filename + @"""");
                     }
                 }
                 else
@@ -176,7 +176,7 @@ namespace JalbeRel
                     // checked relative to the current working directory.
                     if (File.Exists(txtPath.Text + filename))
                     {
-                        Process RcPrc = System.Diagnostics.Process.Start("explorer.exe", txtPath.Text + @"""" + filename + @"""");
+                        System.Diagnostics.Process.Start("explorer.exe", txtPath.Text + @"""" + filename + @"""");
                     }
                 }
             }
@@ -194,14 +194,14 @@ namespace JalbeRel
                 {
                     if (File.Exists(txtPath.Text + @"\" + filename))
                     {
-                        Process RcPrc = System.Diagnostics.Process.Start("explorer.exe", @"/e,/select,""" + txtPath.Text + @"\" + filename + @"" + @""""); ;
+                        System.Diagnostics.Process.Start("explorer.exe", @"/e,/select,""" + txtPath.Text + @"\" + filename + @"" + @"""");
                     }
                 }
                 else
                 {
                     if (File.Exists(txtPath.Text + filename))
                     {
-                        Process RcPrc = System.Diagnostics.Process.Start("explorer.exe", @"/e,/select,""" + txtPath.Text + @"""" + filename + @"" + @""""); ;
+                        System.Diagnostics.Process.Start("explorer.exe", @"/e,/select,""" + txtPath.Text + @"""" + filename + @"" + @"""");
                     }
                 }
             }
@@ -249,7 +249,7 @@ namespace JalbeRel
                 itemX.SubItems.Add("");
                 itemX.SubItems.Add("");
 
-                ListViewItem lvi = lstvFiles.Items.Add(itemX);
+                lstvFiles.Items.Add(itemX);
 
                 // The extension of the chosen file, without its dot, becomes the filter for the
                 // next Open.
@@ -462,7 +462,7 @@ namespace JalbeRel
                     fileSHA1 = lstvFiles.SelectedItems[0].SubItems[5].Text;
 
                     frmHASHCompare frm = new frmHASHCompare();
-                    DialogResult dr = frm.ShowDialog();
+                    frm.ShowDialog();
                 }
                 else
                 {
@@ -492,14 +492,14 @@ namespace JalbeRel
         private void stringToHASHToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmStringHash frm = new frmStringHash();
-            DialogResult dr = frm.ShowDialog();
+            frm.ShowDialog();
         }
         #endregion
 
         private void picbxCompare_Click(object sender, EventArgs e)
         {
             frmHASHCompare frm = new frmHASHCompare();
-            DialogResult dr = frm.ShowDialog();
+            frm.ShowDialog();
         }
     }
 }

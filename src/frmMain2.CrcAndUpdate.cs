@@ -36,7 +36,7 @@ namespace JalbeRel
             tssl01.Text = "";
             
             frmStringHash hash = new frmStringHash();
-            DialogResult res = hash.ShowDialog();
+            hash.ShowDialog();
         }
 
         private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)

@@ -66,7 +66,7 @@ namespace JalbeRel
             // This local variable hides the frmGetPath type name, so Dirpath below is read from
             // this dialog instance.
             frmGetPath frmGetPath = new frmGetPath();
-            DialogResult dg = frmGetPath.ShowDialog();
+            frmGetPath.ShowDialog();
             dirPath = frmGetPath.Dirpath;
             frmGetPath.Dispose();
             // An empty path means the dialog gave no folder. No files are written and the count

@@ -66,7 +66,7 @@ namespace JalbeRel
                     {
                         if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), "")))
                         {
-                            DirectoryInfo d = Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), ""));
+                            Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), ""));
                             i = i + 1;
                         }
                     }

@@ -114,7 +114,7 @@ namespace JalbeRel
             }
             catch (Exception ex)
             {
-                DialogResult result1 = MessageBox.Show(
+                MessageBox.Show(
                    ex.ToString(), "Calcute CRC32 - Error!", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 progressBar1.Invoke((MethodInvoker)delegate {
                     progressBar1.Style = ProgressBarStyle.Marquee; progressBar1.MarqueeAnimationSpeed = 30; progressBar1.Value = 0;
@@ -191,7 +191,7 @@ namespace JalbeRel
 
                     // Hash.Hash is only valid after TransformFinalBlock, so this zero-length final
                     // call must run before the result is read. It also runs after a cancel.
-                    Buf = Hash.TransformFinalBlock(Buf, 0, 0);
+                    Hash.TransformFinalBlock(Buf, 0, 0);
 
                     e.Result = MakeHashString(Hash.Hash);
                 }
@@ -201,7 +201,7 @@ namespace JalbeRel
 
         private void bkwHash_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            var loadinvoke = progressBar1.Invoke((MethodInvoker)delegate
+            progressBar1.Invoke((MethodInvoker)delegate
             {
                 progressBar1.Value = e.ProgressPercentage;
             });
@@ -229,7 +229,7 @@ namespace JalbeRel
 
             progressBar1.Value = 0;
 
-            var btnLoadinvoke1 = btnCancelProcess.Invoke((MethodInvoker)delegate
+            btnCancelProcess.Invoke((MethodInvoker)delegate
             {
                 btnCancelProcess.Visible = (false);
                 btnCancelProcess.Enabled = (false);
@@ -282,7 +282,7 @@ namespace JalbeRel
 
                     }
 
-                    Buf = Hash.TransformFinalBlock(Buf, 0, 0);
+                    Hash.TransformFinalBlock(Buf, 0, 0);
 
                     e.Result = MakeHashString(Hash.Hash);
                 }
@@ -291,7 +291,7 @@ namespace JalbeRel
 
         private void bkwHashSHA1_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
-            var loadinvoke = progressBar1.Invoke((MethodInvoker)delegate
+            progressBar1.Invoke((MethodInvoker)delegate
             {
                 progressBar1.Value = e.ProgressPercentage;
             });
@@ -317,7 +317,7 @@ namespace JalbeRel
 
             progressBar1.Value = 0;
 
-            var btnLoadinvoke1 = btnCancelProcess.Invoke((MethodInvoker)delegate
+            btnCancelProcess.Invoke((MethodInvoker)delegate
             {
                 btnCancelProcess.Visible = (false);
                 btnCancelProcess.Enabled = (false);

@@ -18,7 +18,7 @@ namespace JalbeRel
         {
             this.lstvFiles.SelectedItems.Clear();
             frmSearch lstfrm = new frmSearch();
-            DialogResult myResult = lstfrm.ShowDialog(this);
+            lstfrm.ShowDialog(this);
             frmMain2_Activated(this, EventArgs.Empty);
         }
 
@@ -91,7 +91,7 @@ namespace JalbeRel
             frmSearch lstfrm = new frmSearch();
             // Once the dialog closes, the Activated handler runs the search on whatever text the
             // dialog left in frmSearch.find.
-            DialogResult myResult = lstfrm.ShowDialog(this);
+            lstfrm.ShowDialog(this);
             frmMain2_Activated(this, EventArgs.Empty);
         }
 
@@ -305,13 +305,13 @@ namespace JalbeRel
                         // folder path with spaces arrives as one argument.
                         Registry.ClassesRoot.CreateSubKey(@"Directory\shell\WELRATIXMakeFolder").SetValue("Icon", Application.ExecutablePath);
                         Registry.ClassesRoot.CreateSubKey(@"Directory\shell\WELRATIXMakeFolder\command").SetValue("", "\"" + Application.ExecutablePath + "\" \"%1\"");
-                        System.Windows.Forms.DialogResult result = MessageBox.Show("Administrative Privilege is Needed " + Environment.NewLine + "Please Restart as Administrator", "WELRATIX Integration", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("Administrative Privilege is Needed " + Environment.NewLine + "Please Restart as Administrator", "WELRATIX Integration", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
 
                     if (rkUser == null)
                     {
-                        RegistryKey rkExts = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts");
-                        RegistryKey wListUser = Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.rar");
+                        Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts");
+                        Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.rar");
                         Registry.CurrentUser.CreateSubKey(@"Software\Microsoft\Windows\CurrentVersion\Explorer\FileExts\.rar\OpenWithList");
                     }
                     // The OpenWithList key is created above when missing, so this open can succeed
@@ -332,7 +332,7 @@ namespace JalbeRel
                         folderandopenWithList.SetValue("a", "Folder.exe");
                         folderandopenWithList.Close();
 
-                        System.Windows.Forms.DialogResult j = MessageBox.Show("Associated succeessfully deleted", "WELRATIX Integration", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MessageBox.Show("Associated succeessfully deleted", "WELRATIX Integration", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
             }
@@ -371,11 +371,11 @@ namespace JalbeRel
         {
             tssl01.Text = "";
             frmAbout lstfrm = new frmAbout();
-            DialogResult myResult = lstfrm.ShowDialog(this);
+            lstfrm.ShowDialog(this);
         }
         private void tutorialToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            Process Tutorial = Process.Start("http://mediafire.com/download/pw79by4r46kglo0/makeFm.mp4");
+            Process.Start("http://mediafire.com/download/pw79by4r46kglo0/makeFm.mp4");
         }
 
         private void exitToolStripMenuItem_Click(object sender, EventArgs e)
@@ -417,7 +417,6 @@ namespace JalbeRel
             string[] sCommandLineElements = Environment.GetCommandLineArgs();
             if (sCommandLineElements.Length > 1)
             {
-                string Name = Environment.GetCommandLineArgs()[1];
                 string Paaath = Path.GetDirectoryName(string.Join(" ", sCommandLineElements, 1, sCommandLineElements.Length - 1));
                 this.txtPath.Text = Paaath;
                 // The folder and the extension come from the arguments joined with spaces. This

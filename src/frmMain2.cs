@@ -56,7 +56,6 @@ namespace JalbeRel
         public void GetlistDrives()
         {
             string[] drivers = Environment.GetLogicalDrives();
-            DriveInfo[] driversList = DriveInfo.GetDrives();
             dirsTreeView.PathSeparator = Path.DirectorySeparatorChar.ToString();
 
             foreach (string s in drivers)
@@ -103,7 +102,7 @@ namespace JalbeRel
                 {
                     nodes.Nodes.Add("*"); // can add second node, but no need do so, becourse all drivers is in root folder
                 }
-                int catalogindex = dirsTreeView.Nodes.Add(nodes);
+                dirsTreeView.Nodes.Add(nodes);
             }
         }
         
@@ -180,7 +179,7 @@ namespace JalbeRel
                                 // subfolders, so leaf folders show no expander.
                                 if (oDirInfo.GetDirectories().Count()> 0)
                                 {
-                                    TreeNode txt = oNode.Nodes.Add(null, "*", 23, 23);
+                                    oNode.Nodes.Add(null, "*", 23, 23);
                                 }
 
                             }
@@ -208,7 +207,7 @@ namespace JalbeRel
 
                                 // This runs in finally, so every subfolder is added to the tree
                                 // even when reading it failed.
-                                int dirindex = e.Node.Nodes.Add(oNode);
+                                e.Node.Nodes.Add(oNode);
 
                             }
                         }
@@ -310,7 +309,6 @@ namespace JalbeRel
 
                      // Totalsizeinlist adds up exact byte counts across the loop. The list column
                      // shows the rounded kilobyte value, but the total is built from bytes.
-                     long filesizebyte = new FileInfo(txtPath.Text.Trim() + @"\" + file.Name).Length;
                      Totalsizeinlist = Totalsizeinlist + new FileInfo(txtPath.Text.Trim() + @"\" +  file.Name).Length;
 
                      // The size is in kilobytes with up to two decimals. For example, 1500 bytes
@@ -352,7 +350,7 @@ namespace JalbeRel
             catch (Exception ex)
             {
 
-                DialogResult Question1 = MessageBox.Show(ex.Message.ToString(), "Open Files Error " , MessageBoxButtons.OK, MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1);
+                MessageBox.Show(ex.Message.ToString(), "Open Files Error " , MessageBoxButtons.OK, MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1);
             }
 
 
