@@ -62,12 +62,12 @@ namespace JalbeRel
                     {
                         lstSize += new System.IO.FileInfo(txtPath.Text + "\\" + item).Length;
                     }
-                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize).ToString();
+                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize);
 
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message, "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -109,11 +109,11 @@ namespace JalbeRel
                     // throws, and the catch below reports it.
                     lstSize += new System.IO.FileInfo(txtPath.Text + "\\" + item).Length;
                 }
-                lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize).ToString();
+                lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize);
             }
             catch (Exception ex)
             {
-                MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                MessageBox.Show(ex.Message, "Development by dalrorel",
                 MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
             }
             // This runs even after an exception, showing however many files were added before the
@@ -165,7 +165,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message, "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -194,7 +194,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message, "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -247,7 +247,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message, "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
 
@@ -263,7 +263,7 @@ namespace JalbeRel
                 {
                     // The target folder is created before the try block. CreateDirectory succeeds
                     // when the folder already exists, but a failure here is not caught.
-                    System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + @moveTo);
+                    System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + moveTo);
                 }
                 else if (txtFolderName.Text == "")
                 {
@@ -310,7 +310,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message, "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
 
@@ -326,7 +326,7 @@ namespace JalbeRel
                 //Create text directory
                 if (txtFolderName.Text != "")
                 {
-                    System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + @moveTo);
+                    System.IO.Directory.CreateDirectory(txtPath.Text + "\\" + moveTo);
                 }
                 else if (txtFolderName.Text == "")
                 {
@@ -373,7 +373,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message, "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -404,7 +404,7 @@ namespace JalbeRel
                         }
                         catch (Exception ex)
                         {
-                            MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                            MessageBox.Show(ex.Message, "Development by dalrorel",
                             MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         }
                     }
@@ -462,7 +462,7 @@ namespace JalbeRel
                     {
                         lstSize += new System.IO.FileInfo(txtPath.Text + "\\" + item).Length;
                     }
-                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize).ToString();
+                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize);
                     return;
                 }
             }
@@ -606,12 +606,12 @@ namespace JalbeRel
                     {
                         lstSize += new System.IO.FileInfo(txtPath.Text + "\\" + item).Length;
                     }
-                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize).ToString();
+                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize);
 
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message, "Development by dalrorel",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -902,7 +902,7 @@ namespace JalbeRel
             {
                 // Without an argument, which includes the Directory shell command that passes
                 // none, the list starts from the program's own folder using the current extension.
-                txtPath.Text = System.Windows.Forms.Application.StartupPath.ToString();
+                txtPath.Text = System.Windows.Forms.Application.StartupPath;
                 GetFile();
             }
         }
@@ -916,7 +916,7 @@ namespace JalbeRel
             {
                 // The folder and extension come from the last dropped file; the dropped files
                 // share one folder.
-                FilePath = fullName.ToString();
+                FilePath = fullName;
             }
             txtPath.Text = Path.GetDirectoryName(FilePath);
             txtFormat.Text = Path.GetExtension(FilePath).Replace(".", "").Trim();
@@ -986,11 +986,11 @@ namespace JalbeRel
                     {
                         lstSize += new System.IO.FileInfo(txtPath.Text + "\\" + item).Length;
                     }
-                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize).ToString();
+                    lblTotalSize.Text = "รวมขนาดไฟล์ :" + GetSizeReadable(lstSize);
                 }
                 catch (Exception ex)
                 {
-                    MessageBox.Show(ex.Message.ToString(), "Development by dalrorel",
+                    MessageBox.Show(ex.Message, "Development by dalrorel",
                   MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                 }
             }
@@ -1039,33 +1039,33 @@ namespace JalbeRel
                 // Each branch shifts ten bits fewer than the unit needs, so one division by 1024
                 // later is left to supply two decimals. For example, 3145728 bytes becomes 3072
                 // after the shift, then 3072 / 1024 gives "3 MB".
-                readable = (double)(i >> 50);
+                readable = i >> 50;
             }
             else if (i >= 0x4000000000000) // Petabyte
             {
                 suffix = "PB";
-                readable = (double)(i >> 40);
+                readable = i >> 40;
             }
             else if (i >= 0x10000000000) // Terabyte
             {
                 suffix = "TB";
-                readable = (double)(i >> 30);
+                readable = i >> 30;
             }
             else if (i >= 0x40000000) // Gigabyte
             {
                 suffix = "GB";
-                readable = (double)(i >> 20);
+                readable = i >> 20;
             }
             else if (i >= 0x100000) // Megabyte
             {
                 suffix = "MB";
-                readable = (double)(i >> 10);
+                readable = i >> 10;
             }
             else if (i >= 0x400) // Kilobyte
             {
                 suffix = "KB";
                 // Kilobytes are not shifted at all. For example, 1536 / 1024 gives "1.5 KB".
-                readable = (double)i;
+                readable = i;
             }
             else
             {
@@ -1184,7 +1184,7 @@ namespace JalbeRel
                         {
                             // Each link is the prefix plus the file name, escaped for use in a
                             // URI. For example, spaces become %20. There is one link per line.
-                            link = link + Uri.EscapeUriString(FrmGetLink.CustomURL + lstFiles.Items[i]).ToString() + Environment.NewLine;
+                            link = link + Uri.EscapeUriString(FrmGetLink.CustomURL + lstFiles.Items[i]) + Environment.NewLine;
                         }
                     }
                     Clipboard.SetText(link);

@@ -26,7 +26,7 @@ namespace JalbeRel
             return (DialogResult.Yes ==
                     MessageBox.Show("Copy File Names" + " + *.Extention" + "\n",
                     "COPY_CATION", MessageBoxButtons.YesNo,
-                    MessageBoxIcon.Question, MessageBoxDefaultButton.Button1)) ? true : false;
+                    MessageBoxIcon.Question, MessageBoxDefaultButton.Button1));
         }
 
         #endregion
@@ -159,7 +159,7 @@ namespace JalbeRel
             if (lstvFiles.SelectedItems.Count > 0)
             {
                 // Only the first selected row is used, even when several rows are selected.
-                string filename = lstvFiles.SelectedItems[0].SubItems[1].Text.ToString();
+                string filename = lstvFiles.SelectedItems[0].SubItems[1].Text;
 
                 if (txtPath.Text.Length > 0)
                 {
@@ -188,7 +188,7 @@ namespace JalbeRel
             {
                 // This uses the same first-row rule and path building as Open. Explorer's /select
                 // switch opens the parent folder with the file highlighted.
-                string filename = lstvFiles.SelectedItems[0].SubItems[1].Text.ToString();
+                string filename = lstvFiles.SelectedItems[0].SubItems[1].Text;
 
                 if (txtPath.Text.Length > 0)
                 {
@@ -234,13 +234,13 @@ namespace JalbeRel
                 txtPath.Text = Path.GetDirectoryName(dlg.FileName);
 
                 ListViewItem itemX = new ListViewItem("X");
-                itemX.SubItems.Add(dlg.SafeFileName.ToString());
+                itemX.SubItems.Add(dlg.SafeFileName);
 
                 // FileInfo.Length throws if the file disappears between the dialog and this line.
-                long totalsizeind = new FileInfo(@txtPath.Text.Trim() + @"\" + dlg.SafeFileName.ToString()).Length;
+                long totalsizeind = new FileInfo(txtPath.Text.Trim() + @"\" + dlg.SafeFileName).Length;
 
                 // The list holds this one file, so the total is its size.
-                Totalsizeinlist = new FileInfo(@txtPath.Text.Trim() + @"\" + dlg.SafeFileName.ToString()).Length;
+                Totalsizeinlist = new FileInfo(txtPath.Text.Trim() + @"\" + dlg.SafeFileName).Length;
 
                 itemX.SubItems.Add(GetSizeReadable(totalsizeind));
                 // The three empty subitems fill columns 3 to 5, so the checksum indexes 3, 4 and 5
@@ -344,7 +344,7 @@ namespace JalbeRel
                     // Start computation of CRC32 in background thread.
                     bkwCRC.RunWorkerAsync(
 
-                        @txtPath.Text.Trim() + @"\" + @lstvFiles.SelectedItems[0].SubItems[1].Text);
+                        txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     // This return skips the NO_CHECKED_ITEMS message below once a worker has been
                     // started.
                     return;
@@ -386,7 +386,7 @@ namespace JalbeRel
                     // Start computation of MD5 in background thread.
                     bkwHash.RunWorkerAsync(
 
-                    @txtPath.Text.Trim() + @"\" + @lstvFiles.SelectedItems[0].SubItems[1].Text);
+                    txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     return;
                 }
             }
@@ -425,7 +425,7 @@ namespace JalbeRel
                     // Start computation of SHA-1 in background thread.
                     bkwHashSHA1.RunWorkerAsync(
 
-                        @txtPath.Text.Trim() + @"\" + @lstvFiles.SelectedItems[0].SubItems[1].Text);
+                        txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     return;
                 }
             }

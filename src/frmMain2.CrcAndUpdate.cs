@@ -118,10 +118,10 @@ namespace JalbeRel
                         // The file is already hashed here, so progress counts the result bytes
                         // formatted: 25% after the first of four, 100% after the last.
                         completedBytes += 1;
-                        (sender as System.ComponentModel.BackgroundWorker).ReportProgress((int)((double)completedBytes / hashBytes.Length * 100));
+                        (sender as System.ComponentModel.BackgroundWorker).ReportProgress((int)(completedBytes / hashBytes.Length * 100));
                     }
                 }
-                e.Result = hash.ToString();
+                e.Result = hash;
 
             }catch(Exception ex)
             {
@@ -361,7 +361,7 @@ namespace JalbeRel
             xmlReader.DtdProcessing = DtdProcessing.Prohibit;
             try
             {
-                XmlNodeType nType = xmlReader.MoveToContent(); ;
+                XmlNodeType nType = xmlReader.MoveToContent();
 
                 string feature = "";
 

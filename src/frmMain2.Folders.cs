@@ -46,7 +46,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    DialogResult result1 = MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     if (result1 == DialogResult.Retry) MakeFolder();
                 }
             }
@@ -74,7 +74,7 @@ namespace JalbeRel
                 }
                 catch (Exception ex)
                 {
-                    DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                    DialogResult result1 = MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                     if (result1 == DialogResult.Retry) MakeFolder();
                 }
             }
@@ -125,7 +125,7 @@ namespace JalbeRel
             }
             catch (Exception ex)
             {
-                DialogResult result1 = MessageBox.Show(ex.Message.ToString(), "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
+                DialogResult result1 = MessageBox.Show(ex.Message, "ERROR", MessageBoxButtons.RetryCancel, MessageBoxIcon.Error, MessageBoxDefaultButton.Button1);
                 if (result1 == DialogResult.Retry) MoveFileToFolder();
             }
         }

@@ -183,7 +183,7 @@ namespace JalbeRel
 
                         // An empty file has TotalSize 0, so it reports 100 directly instead of
                         // dividing by zero.
-                        bkwHash.ReportProgress(TotalSize > 0 ? (int)((double)SizeNdone / (double)TotalSize * 100d) : 100);
+                        bkwHash.ReportProgress(TotalSize > 0 ? (int)((double)SizeNdone / TotalSize * 100d) : 100);
 
                         if (BufLen == 0) break;
 
@@ -276,7 +276,7 @@ namespace JalbeRel
 
                         Hash.TransformBlock(Buf, 0, BufLen, null, 0);
 
-                        bkwHashSHA1.ReportProgress(TotalSize > 0 ? (int)((double)SizeNdone / (double)TotalSize * 100d) : 100);
+                        bkwHashSHA1.ReportProgress(TotalSize > 0 ? (int)((double)SizeNdone / TotalSize * 100d) : 100);
 
                         if (BufLen == 0) break;
 
@@ -491,10 +491,8 @@ namespace JalbeRel
         /// </summary>
         private string GetExtentionsFromString(string name)
         {
-            string data = name;
-            int indexOfLastSpace = 0;
-            indexOfLastSpace = data.LastIndexOf(Convert.ToChar("."));
-            return data.Substring(indexOfLastSpace + 1);
+            int indexOfLastDot = name.LastIndexOf('.');
+            return name.Substring(indexOfLastDot + 1);
         }
     }
 }

@@ -30,7 +30,7 @@ namespace JalbeRel
             for (int i = 0; i < lstvFiles.Items.Count; i++)
             {
                 // The compare lowercases the item text; frmSearch stores the term lowercased too.
-                if (lstvFiles.Items[i].SubItems[1].Text.ToString().ToLower().Contains(frmSearch.find))
+                if (lstvFiles.Items[i].SubItems[1].Text.ToLower().Contains(frmSearch.find))
                 {
                     lstvFiles.Items[i].Selected = true;
                     // SelectedItems was cleared before the dialog opened, so the item selected
@@ -72,7 +72,7 @@ namespace JalbeRel
             {
                 for (int i = (FindNext + 1); i < lstvFiles.Items.Count; i++)
                 {
-                    if (lstvFiles.Items[i].SubItems[1].Text.ToString().ToLower().Contains(findnxt))
+                    if (lstvFiles.Items[i].SubItems[1].Text.ToLower().Contains(findnxt))
                     {
                         lstvFiles.Items[i].Selected = true;
                         FindNext = lstvFiles.SelectedIndices[0];
@@ -427,7 +427,7 @@ namespace JalbeRel
                 return;
             }
             // With no argument, the list opens on the program's own folder.
-            this.txtPath.Text = Application.StartupPath.ToString();
+            this.txtPath.Text = Application.StartupPath;
             OpenFilesFromDir();
         }
 

@@ -350,7 +350,7 @@ namespace JalbeRel
             catch (Exception ex)
             {
 
-                MessageBox.Show(ex.Message.ToString(), "Open Files Error " , MessageBoxButtons.OK, MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1);
+                MessageBox.Show(ex.Message, "Open Files Error " , MessageBoxButtons.OK, MessageBoxIcon.Warning,MessageBoxDefaultButton.Button1);
             }
 
 
