@@ -57,7 +57,7 @@ namespace JalbeRel
             this.rdobtnMD5 = new System.Windows.Forms.RadioButton();
             this.rdobtnCRC32 = new System.Windows.Forms.RadioButton();
             this.btnCompare = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnClose = new System.Windows.Forms.Button();
             this.btnClean = new System.Windows.Forms.Button();
             this.groupBox1 = new System.Windows.Forms.GroupBox();
             this.rdobtnUpper = new System.Windows.Forms.RadioButton();
@@ -342,16 +342,16 @@ namespace JalbeRel
             this.btnCompare.UseVisualStyleBackColor = false;
             this.btnCompare.Click += new System.EventHandler(this.btnCompare_Click);
             // 
-            // button2
+            // btnClose
             // 
-            this.button2.BackColor = System.Drawing.Color.LightCoral;
-            this.button2.Location = new System.Drawing.Point(384, 317);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(155, 33);
-            this.button2.TabIndex = 5;
-            this.button2.Text = "关闭(&X)";
-            this.button2.UseVisualStyleBackColor = false;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnClose.BackColor = System.Drawing.Color.LightCoral;
+            this.btnClose.Location = new System.Drawing.Point(384, 317);
+            this.btnClose.Name = "btnClose";
+            this.btnClose.Size = new System.Drawing.Size(155, 33);
+            this.btnClose.TabIndex = 5;
+            this.btnClose.Text = "关闭(&X)";
+            this.btnClose.UseVisualStyleBackColor = false;
+            this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
             // 
             // btnClean
             // 
@@ -406,7 +406,7 @@ namespace JalbeRel
             this.ClientSize = new System.Drawing.Size(552, 436);
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.btnClean);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnClose);
             this.Controls.Add(this.btnCompare);
             this.Controls.Add(this.gpbMode);
             this.Controls.Add(this.gbboxUserHash);
@@ -459,7 +459,7 @@ namespace JalbeRel
         private System.Windows.Forms.RadioButton rdobtnMD5;
         private System.Windows.Forms.RadioButton rdobtnCRC32;
         private System.Windows.Forms.Button btnCompare;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnClose;
         private System.Windows.Forms.Button btnClean;
         private System.Windows.Forms.PictureBox picbxCRC32;
         private System.Windows.Forms.PictureBox picbxSHA1;

@@ -15,7 +15,7 @@ namespace JalbeRel
         /// <summary>
         /// Only closes this window. Values already cleared in frmMain2 stay cleared.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnClose_Click(object sender, EventArgs e)
         {
             this.Close();
         }

@@ -255,7 +255,7 @@ namespace JalbeRel
             else if ((ckbMoveToOne.Checked == true) && (cbSelected.Checked == false))
             {
                 //Remove text format
-                string firdir = WithoutFormat(lstFiles.Items[0].ToString());
+                string firstFolder = WithoutFormat(lstFiles.Items[0].ToString());
                 string moveTo = txtFolderName.Text.Trim();
 
                 //Create text directory
@@ -280,20 +280,20 @@ namespace JalbeRel
                         //Move to Dir
                         if (txtFolderName.Text == "")
                         {
-                            string pathLess = txtPath.Text + "\\" + item;
-                            string pathLess2 = txtPath.Text + "\\" + firdir + "\\" + item;
-                            System.IO.File.Move(pathLess, pathLess2);
+                            string sSourcePath = txtPath.Text + "\\" + item;
+                            string sDestinationPath = txtPath.Text + "\\" + firstFolder + "\\" + item;
+                            System.IO.File.Move(sSourcePath, sDestinationPath);
                         }
                         else if (txtFolderName.Text != "")
                         {
-                            string pathLess = txtPath.Text + "\\" + item;
-                            string pathLess2 = txtPath.Text + "\\" + moveTo + "\\" + item;
-                            System.IO.File.Move(pathLess, pathLess2);
+                            string sSourcePath = txtPath.Text + "\\" + item;
+                            string sDestinationPath = txtPath.Text + "\\" + moveTo + "\\" + item;
+                            System.IO.File.Move(sSourcePath, sDestinationPath);
                         }
                     }
                     if (txtFolderName.Text == "")
                     {
-                        MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + firdir,
+                        MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + firstFolder,
                     "Finished",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         // After the move the listed files are gone from the folder, so the total
@@ -320,7 +320,7 @@ namespace JalbeRel
 
 
                 //Remove text format
-                var firdir = WithoutFormat(lstFiles.Items[0].ToString());
+                var firstFolder = WithoutFormat(lstFiles.Items[0].ToString());
                 var moveTo = txtFolderName.Text.Trim();
 
                 //Create text directory
@@ -343,22 +343,22 @@ namespace JalbeRel
                         //Move to Dir
                         if (txtFolderName.Text == "")
                         {
-                            string pathLess = txtPath.Text + "\\" + item;
-                            string pathLess2 = txtPath.Text + "\\" + firdir + "\\" + item;
-                            System.IO.File.Move(pathLess, pathLess2);
+                            string sSourcePath = txtPath.Text + "\\" + item;
+                            string sDestinationPath = txtPath.Text + "\\" + firstFolder + "\\" + item;
+                            System.IO.File.Move(sSourcePath, sDestinationPath);
                         }
                         else if (txtFolderName.Text != "")
                         {
 
-                            string pathLess = txtPath.Text + "\\" + item;
-                            string pathLess2 = txtPath.Text + "\\" + moveTo + "\\" + item;
-                            System.IO.File.Move(pathLess, pathLess2);
+                            string sSourcePath = txtPath.Text + "\\" + item;
+                            string sDestinationPath = txtPath.Text + "\\" + moveTo + "\\" + item;
+                            System.IO.File.Move(sSourcePath, sDestinationPath);
                         }
                     }
 
                     if (txtFolderName.Text == "")
                     {
-                        MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + firdir,
+                        MessageBox.Show(i.ToString() + " ไฟล์ย้ายไปยัง Dir\n" + txtPath.Text + "\\" + firstFolder,
                     "Finished",
                     MessageBoxButtons.OK, MessageBoxIcon.Information, MessageBoxDefaultButton.Button1);
                         toolStripStatusLabel1.Text = "รวมขนาด 0 Byte";
@@ -484,8 +484,8 @@ namespace JalbeRel
         private void btnAbout_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel1.Text = "";
-            frmAbout frm2 = new frmAbout();
-            frm2.ShowDialog(this);
+            frmAbout about = new frmAbout();
+            about.ShowDialog(this);
         }
 
         private void btnSelectAll_Click(object sender, EventArgs e)
@@ -690,8 +690,8 @@ namespace JalbeRel
         private void aboutApplicationToolStripMenuItem_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel1.Text = "";
-            frmAbout frm22 = new frmAbout();
-            frm22.ShowDialog(this);
+            frmAbout about = new frmAbout();
+            about.ShowDialog(this);
         }
 
         private void findToolStripMenuItem_Click(object sender, EventArgs e)
@@ -782,14 +782,14 @@ namespace JalbeRel
         private void addToRegToolStripMenuItem_CheckStateChanged(object sender, EventArgs e)
         {
             //Create a new child.
-            RegistryKey RootHi = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Directory\shell\MFolderDalrorel\command", false);
-            RegistryKey RootGz = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", false);
+            RegistryKey rkAdmin = Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Directory\shell\MFolderDalrorel\command", false);
+            RegistryKey rkUser = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", false);
 
             try
             {
                 if (addToRegToolStripMenuItem.Checked == true)
                 {
-                    if (RootHi == null || RootHi == null)
+                    if (rkAdmin == null || rkAdmin == null)
                     {
 
                         // The Directory entry runs the executable with no argument. The lnkfile
@@ -807,7 +807,7 @@ namespace JalbeRel
                         MessageBoxIcon.Information);
                     }
 
-                    if (RootGz == null)
+                    if (rkUser == null)
                     {
 
                         // CreateSubKey opens the key if it already exists, so repeating these
@@ -817,25 +817,25 @@ namespace JalbeRel
                     }
 
                     //Option add extensions
-                    RegistryKey Sky = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", true);
+                    RegistryKey rkPolicies = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", true);
 
 
                     // EnableShellExtensions set to "1" or "0" is what CheckedRegistryOneZero reads
                     // at startup to restore this menu item's check state.
-                    Sky.SetValue(@"EnableShellExtensions", @"1");
-                    Sky.Close();
+                    rkPolicies.SetValue(@"EnableShellExtensions", @"1");
+                    rkPolicies.Close();
 
                 }
-                else if (RootGz != null)
+                else if (rkUser != null)
                 {
                     // Unchecking runs only when the Policies\Explorer key exists. Only the
                     // Directory entry is removed here.
                     Microsoft.Win32.Registry.ClassesRoot.OpenSubKey(@"Directory\shell\", true).DeleteSubKeyTree("MFolderDalrorel");
 
                     //Delete on Check
-                    RegistryKey Sky = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", true);
-                    Sky.SetValue(@"EnableShellExtensions", @"0");
-                    Sky.Close();
+                    RegistryKey rkPolicies = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", true);
+                    rkPolicies.SetValue(@"EnableShellExtensions", @"0");
+                    rkPolicies.Close();
                     MessageBox.Show("ลบ Registry เรียบร้อย" + Environment.NewLine +
                 "ออกจากระบบ แล้ว สมัครใหม่",
                     "สถานะ : ตัวเลือกด่วน ",
@@ -857,18 +857,18 @@ namespace JalbeRel
             }
             finally
             {
-                if (RootHi != null) RootHi.Close();
-                if (RootGz != null) RootGz.Close();
+                if (rkAdmin != null) rkAdmin.Close();
+                if (rkUser != null) rkUser.Close();
             }
         }
         private void CheckedRegistryOneZero()
         {
             // The menu item is left at its designer default when the Policies\Explorer key does
             // not exist. A missing value or "0" means off; any other value means on.
-            RegistryKey Sky = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", false);
-            if (Sky != null)
+            RegistryKey rkPolicies = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Windows\CurrentVersion\Policies\Explorer", false);
+            if (rkPolicies != null)
             {
-                object shellExtensions = Sky.GetValue(@"EnableShellExtensions");
+                object shellExtensions = rkPolicies.GetValue(@"EnableShellExtensions");
                 if (shellExtensions == null || shellExtensions.ToString() == "0")
                 {
                     addToRegToolStripMenuItem.Checked = false;
@@ -877,7 +877,7 @@ namespace JalbeRel
                 {
                     addToRegToolStripMenuItem.Checked = true;
                 }
-                Sky.Close();
+                rkPolicies.Close();
             }
         }
 
@@ -889,8 +889,8 @@ namespace JalbeRel
 
             if (args.Length > 1)
             {
-                string FilePath = Path.GetDirectoryName(string.Join(" ", args, 1, args.Length - 1));
-                txtPath.Text = FilePath;
+                string folderPath = Path.GetDirectoryName(string.Join(" ", args, 1, args.Length - 1));
+                txtPath.Text = folderPath;
                 // The arguments are joined again because an unquoted %1 containing spaces arrives
                 // split into several arguments. For example, "C:\My Docs\a.txt" arrives as "C:\My"
                 // and "Docs\a.txt"; joining them rebuilds the full path, whose folder is listed,
@@ -910,9 +910,9 @@ namespace JalbeRel
         private void lstFiles_DragDrop(object sender, DragEventArgs e)
         {
             lstFiles.Items.Clear();
-            string[] pic = (string[])e.Data.GetData(DataFormats.FileDrop, false);
+            string[] files = (string[])e.Data.GetData(DataFormats.FileDrop, false);
             string FilePath = "";
-            foreach (string fullName in pic)
+            foreach (string fullName in files)
             {
                 // The folder and extension come from the last dropped file; the dropped files
                 // share one folder.
@@ -1081,16 +1081,16 @@ namespace JalbeRel
         private void copyAllNamesToolStripMenuItem_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel1.Text = "";
-            string eng = "";
+            string names = "";
             if (lstFiles.Items.Count > 0)
             {
                 foreach (string item in lstFiles.Items)
                 {
                     // Names are copied without "." plus the extension, one per line, in the list's
                     // sorted order.
-                    eng = eng + WithoutFormat(item) + Environment.NewLine;
+                    names = names + WithoutFormat(item) + Environment.NewLine;
                 }
-                Clipboard.SetText(eng);
+                Clipboard.SetText(names);
 
                 toolStripStatusLabel1.Text = "คัดลอกไปว่าง..";
             }
@@ -1104,16 +1104,16 @@ namespace JalbeRel
             {
                 if (lstFiles.CheckedItems.Count > 0)
                 {
-                    string engSec = "";
+                    string checkedNames = "";
                     for (int i = 0; i < x; i++)
                     {
 
                         if (lstFiles.GetItemChecked(i) == true)
                         {
-                            engSec = engSec + WithoutFormat(lstFiles.Items[i].ToString()) + Environment.NewLine;
+                            checkedNames = checkedNames + WithoutFormat(lstFiles.Items[i].ToString()) + Environment.NewLine;
                         }
                     }
-                    Clipboard.SetText(engSec);
+                    Clipboard.SetText(checkedNames);
                     toolStripStatusLabel1.Text = "คัดลอกรายการที่ติ๊กไปว่าง..";
                 }
             }
@@ -1122,14 +1122,14 @@ namespace JalbeRel
         private void copyAllNameByExtentionsToolStripMenuItem_Click(object sender, EventArgs e)
         {
             toolStripStatusLabel1.Text = "";
-            string eng = "";
+            string names = "";
             if (lstFiles.Items.Count > 0)
             {
                 foreach (string item in lstFiles.Items)
                 {
-                    eng = eng + item + Environment.NewLine;
+                    names = names + item + Environment.NewLine;
                 }
-                Clipboard.SetText(eng);
+                Clipboard.SetText(names);
 
                 toolStripStatusLabel1.Text = "คัดลอกไปว่าง..";
             }
@@ -1143,16 +1143,16 @@ namespace JalbeRel
             {
                 if (lstFiles.CheckedItems.Count > 0)
                 {
-                    string engSec = "";
+                    string checkedNames = "";
                     for (int i = 0; i < x; i++)
                     {
 
                         if (lstFiles.GetItemChecked(i) == true)
                         {
-                            engSec = engSec + lstFiles.Items[i].ToString() + Environment.NewLine;
+                            checkedNames = checkedNames + lstFiles.Items[i].ToString() + Environment.NewLine;
                         }
                     }
-                    Clipboard.SetText(engSec);
+                    Clipboard.SetText(checkedNames);
                     toolStripStatusLabel1.Text = "คัดลอกรายการที่ติ๊กไปว่าง..";
                 }
             }
@@ -1169,10 +1169,10 @@ namespace JalbeRel
                 if (lstFiles.CheckedItems.Count > 0)
                 {
 
-                    FrmGetLink frm4 = new FrmGetLink();
+                    FrmGetLink getLink = new FrmGetLink();
                     // The dialog is modal, so FrmGetLink.CustomURL has been set by the time the
                     // loop reads it. A cancelled dialog leaves the clipboard as it was.
-                    if (frm4.ShowDialog() != DialogResult.OK)
+                    if (getLink.ShowDialog() != DialogResult.OK)
                     {
                         return;
                     }

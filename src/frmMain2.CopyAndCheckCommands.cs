@@ -42,7 +42,7 @@ namespace JalbeRel
             if (lstvFiles.CheckedItems.Count > 0)
             {
                 string FileNames = "";
-                string extfiles = "";
+                string name = "";
                 if (CopyExtentionsOrNot())
                 {
                     foreach (ListViewItem item in lstvFiles.CheckedItems)
@@ -60,14 +60,14 @@ namespace JalbeRel
                 {
                     foreach (ListViewItem item in lstvFiles.CheckedItems)
                     {
-                        extfiles = item.SubItems[1].Text;
+                        name = item.SubItems[1].Text;
                         // LastIndexOf returns -1 when there is no dot, so the ternary below keeps
                         // the whole name in that case.
-                        int iExt = extfiles.LastIndexOf('.');
+                        int iExt = name.LastIndexOf('.');
                         // Only the text after the last dot is removed. For example,
                         // "archive.tar.gz" becomes "archive.tar" and "README" stays as it is. A
                         // name like ".gitignore" has its last dot at 0 and becomes an empty line.
-                        FileNames = FileNames + (iExt >= 0 ? extfiles.Substring(0, iExt) : extfiles) + "\r\n";
+                        FileNames = FileNames + (iExt >= 0 ? name.Substring(0, iExt) : name) + "\r\n";
                     }
 
                     Clipboard.SetText(FileNames);
@@ -85,13 +85,13 @@ namespace JalbeRel
         {
             if (lstvFiles.CheckedItems.Count > 0)
             {
-                string fs = "";
+                string strCopyList = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    fs = fs + item.SubItems[2].Text + "\r\n";
+                    strCopyList = strCopyList + item.SubItems[2].Text + "\r\n";
                 }
 
-                Clipboard.SetText(fs);
+                Clipboard.SetText(strCopyList);
                 tssl01.Text = "SIZE_COPIED_TO_CLIPBOARD";
             }
             else tssl01.Text = "NO_CHECKED_ITEMS";
@@ -104,13 +104,13 @@ namespace JalbeRel
         {
             if (lstvFiles.CheckedItems.Count > 0)
             {
-                string fs = "";
+                string strCopyList = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    fs = fs + item.SubItems[3].Text + "\r\n";
+                    strCopyList = strCopyList + item.SubItems[3].Text + "\r\n";
                 }
 
-                Clipboard.SetText(fs);
+                Clipboard.SetText(strCopyList);
                 tssl01.Text = "CRC32_COPIED_TO_CLIPBOARD";
             }
             else tssl01.Text = "NO_CHECKED_ITEMS";
@@ -123,13 +123,13 @@ namespace JalbeRel
         {
             if (lstvFiles.CheckedItems.Count > 0)
             {
-                string fs = "";
+                string strCopyList = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    fs = fs + item.SubItems[4].Text + "\r\n";
+                    strCopyList = strCopyList + item.SubItems[4].Text + "\r\n";
                 }
 
-                Clipboard.SetText(fs);
+                Clipboard.SetText(strCopyList);
                 tssl01.Text = "MD5_COPIED_TO_CLIPBOARD";
             }
             else tssl01.Text = "NO_CHECKED_ITEMS";
@@ -142,13 +142,13 @@ namespace JalbeRel
         {
             if (lstvFiles.CheckedItems.Count > 0)
             {
-                string fs = "";
+                string strCopyList = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    fs = fs + item.SubItems[5].Text + "\r\n";
+                    strCopyList = strCopyList + item.SubItems[5].Text + "\r\n";
                 }
 
-                Clipboard.SetText(fs);
+                Clipboard.SetText(strCopyList);
                 tssl01.Text = "SHA1_COPIED_TO_CLIPBOARD";
             }
             else tssl01.Text = "NO_CHECKED_ITEMS";
@@ -237,12 +237,12 @@ namespace JalbeRel
                 itemX.SubItems.Add(dlg.SafeFileName);
 
                 // FileInfo.Length throws if the file disappears between the dialog and this line.
-                long totalsizeind = new FileInfo(txtPath.Text.Trim() + @"\" + dlg.SafeFileName).Length;
+                long fileSize = new FileInfo(txtPath.Text.Trim() + @"\" + dlg.SafeFileName).Length;
 
                 // The list holds this one file, so the total is its size.
                 Totalsizeinlist = new FileInfo(txtPath.Text.Trim() + @"\" + dlg.SafeFileName).Length;
 
-                itemX.SubItems.Add(GetSizeReadable(totalsizeind));
+                itemX.SubItems.Add(GetSizeReadable(fileSize));
                 // The three empty subitems fill columns 3 to 5, so the checksum indexes 3, 4 and 5
                 // used elsewhere exist on every row added here.
                 itemX.SubItems.Add("");
@@ -302,7 +302,7 @@ namespace JalbeRel
         /// </summary>
         private bool HashRunning()
         {
-            return bkwCRC.IsBusy || bkwHash.IsBusy || bkwHashSHA1.IsBusy;
+            return bkwCRC.IsBusy || bkwHashMD5.IsBusy || bkwHashSHA1.IsBusy;
         }
 
         /// <summary>
@@ -371,7 +371,7 @@ namespace JalbeRel
                     if (lstvFiles.SelectedItems[0].SubItems[4].Text.Replace(@"X", "") == "Error")
                     {
                         tssl01.Text = "ERROR_CHECKSUM";
-                        bkwHash.Dispose();
+                        bkwHashMD5.Dispose();
                         return;// if file not exist stop
                     }
 
@@ -384,7 +384,7 @@ namespace JalbeRel
                     SelectedIteminList = lstvFiles.SelectedIndices[0]; //index of the selected item
 
                     // Start computation of MD5 in background thread.
-                    bkwHash.RunWorkerAsync(
+                    bkwHashMD5.RunWorkerAsync(
 
                     txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     return;

@@ -27,23 +27,23 @@ namespace JalbeRel
         {
             tssl01.Text = "";
 
-            frmHASHCompare hASH = new frmHASHCompare();
-            hASH.ShowDialog();
+            frmHASHCompare compare = new frmHASHCompare();
+            compare.ShowDialog();
         }
 
         private void hASHGeneratorToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tssl01.Text = "";
             
-            frmStringHash hash = new frmStringHash();
-            hash.ShowDialog();
+            frmStringHash stringHash = new frmStringHash();
+            stringHash.ShowDialog();
         }
 
         private void aboutToolStripMenuItem1_Click(object sender, EventArgs e)
         {
             tssl01.Text = "";
-            frmAbout fr = new frmAbout();
-            fr.ShowDialog(this);   
+            frmAbout about = new frmAbout();
+            about.ShowDialog(this);   
         }
 
         private void exitToolStripMenuItem1_Click(object sender, EventArgs e)
@@ -65,7 +65,7 @@ namespace JalbeRel
         private void btnCancelProcess_Click(object sender, EventArgs e)
         {
             tssl01.Text = "CANCELLED";
-            bkwHash.CancelAsync();
+            bkwHashMD5.CancelAsync();
             bkwHashSHA1.CancelAsync();
             bkwCRC.CancelAsync();
         }
@@ -205,11 +205,11 @@ namespace JalbeRel
                     var fullName = lstvFiles.SelectedItems[0].SubItems[1].Text;
                     // The text after the last dot is treated as the extension. A name with no dot
                     // is copied whole, and a name like ".gitignore" becomes empty.
-                    var nameWithoutExt = fullName.LastIndexOf('.');
-                    if (nameWithoutExt < 0)
-                        nameWithoutExt = fullName.Length;
+                    var lastDotIndex = fullName.LastIndexOf('.');
+                    if (lastDotIndex < 0)
+                        lastDotIndex = fullName.Length;
 
-                    Clipboard.SetText(fullName.Substring(0, nameWithoutExt) + "   -   " + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    Clipboard.SetText(fullName.Substring(0, lastDotIndex) + "   -   " + lstvFiles.SelectedItems[0].SubItems[2].Text);
                 }                    
                   
                 tssl01.Text = "Copied !";
@@ -238,10 +238,10 @@ namespace JalbeRel
                     foreach (ListViewItem item in lstvFiles.CheckedItems)
                     {
                         strName = item.SubItems[1].Text;
-                        var nameWithoutExt = strName.LastIndexOf('.');
-                        if (nameWithoutExt < 0)
-                            nameWithoutExt = strName.Length;
-                        strCopyList = strCopyList + strName.Substring(0, nameWithoutExt) + "   -   " + item.SubItems[2].Text + Environment.NewLine;
+                        var lastDotIndex = strName.LastIndexOf('.');
+                        if (lastDotIndex < 0)
+                            lastDotIndex = strName.Length;
+                        strCopyList = strCopyList + strName.Substring(0, lastDotIndex) + "   -   " + item.SubItems[2].Text + Environment.NewLine;
                     }
                     Clipboard.SetText(strCopyList);
                 }               
@@ -291,7 +291,7 @@ namespace JalbeRel
                     if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nMD5: ", "") == "DIRECTORY")
                     {
                         tssl01.Text = "Selected Item can'be count !";
-                        bkwHash.Dispose();
+                        bkwHashMD5.Dispose();
                         return;
                     }
 
@@ -301,7 +301,7 @@ namespace JalbeRel
 
                     SelectedIteminList = lstvFiles.SelectedIndices[0];
 
-                    bkwHash.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
+                    bkwHashMD5.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
                     return;
                 }                
             }

@@ -103,7 +103,7 @@ namespace JalbeRel
         private System.Windows.Forms.PictureBox picboxRemove;
         private System.Windows.Forms.PictureBox picboxSearch;
         private System.Windows.Forms.ToolStripStatusLabel tsslTotalSize;
-        private System.ComponentModel.BackgroundWorker bkwHash;
+        private System.ComponentModel.BackgroundWorker bkwHashMD5;
         private System.ComponentModel.BackgroundWorker bkwHashSHA1;
         private System.Windows.Forms.NotifyIcon mynotifyIcon;
         private System.Windows.Forms.ContextMenuStrip ctxtNotifu;
@@ -229,7 +229,7 @@ namespace JalbeRel
             this.removeSelectedToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.removeAllToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.toolStripSeparator5 = new System.Windows.Forms.ToolStripSeparator();
-            this.bkwHash = new System.ComponentModel.BackgroundWorker();
+            this.bkwHashMD5 = new System.ComponentModel.BackgroundWorker();
             this.bkwHashSHA1 = new System.ComponentModel.BackgroundWorker();
             this.mynotifyIcon = new System.Windows.Forms.NotifyIcon(this.components);
             this.ctxtNotifu = new System.Windows.Forms.ContextMenuStrip(this.components);
@@ -1285,13 +1285,13 @@ namespace JalbeRel
             this.makeEmptyFileToolStripMenuItem1.ToolTipText = "Make Empty File From Marked Files";
             this.makeEmptyFileToolStripMenuItem1.Click += new System.EventHandler(this.makeEmptyFileToolStripMenuItem1_Click);
             // 
-            // bkwHash
+            // bkwHashMD5
             // 
-            this.bkwHash.WorkerReportsProgress = true;
-            this.bkwHash.WorkerSupportsCancellation = true;
-            this.bkwHash.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bkwHash_DoWork);
-            this.bkwHash.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bkwHash_ProgressChanged);
-            this.bkwHash.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bkwHash_RunWorkerCompleted);
+            this.bkwHashMD5.WorkerReportsProgress = true;
+            this.bkwHashMD5.WorkerSupportsCancellation = true;
+            this.bkwHashMD5.DoWork += new System.ComponentModel.DoWorkEventHandler(this.bkwHashMD5_DoWork);
+            this.bkwHashMD5.ProgressChanged += new System.ComponentModel.ProgressChangedEventHandler(this.bkwHashMD5_ProgressChanged);
+            this.bkwHashMD5.RunWorkerCompleted += new System.ComponentModel.RunWorkerCompletedEventHandler(this.bkwHashMD5_RunWorkerCompleted);
             // 
             // bkwHashSHA1
             // 

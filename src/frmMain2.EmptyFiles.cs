@@ -16,7 +16,7 @@ namespace JalbeRel
     private void makeEmptyFileToolStripMenuItem1_Click(object sender, EventArgs e)
     {
       this.tssl01.Text = string.Empty;
-      int removedNumber = 0;
+      int createdNumber = 0;
       string dirPath = string.Empty;
       DialogResult dr;
       if (this.lstvFiles.Items.Count > 0)
@@ -51,24 +51,22 @@ namespace JalbeRel
                   File.Create(dirPath + "\\" + fileName).Dispose();
                   // The count includes files the user agreed to overwrite. Files the user declined
                   // are not counted.
-                  removedNumber++;
+                  createdNumber++;
                 }
               }
               else
               {
                 File.Create(dirPath + "\\" + fileName).Dispose();
-                removedNumber++;
+                createdNumber++;
               }
             }
           }
           else
           {
-            // This local variable hides the frmGetPath type name, so Dirpath below is read from
-            // this dialog instance.
-            frmGetPath frmGetPath = new frmGetPath();
-            frmGetPath.ShowDialog();
+            frmGetPath getPath = new frmGetPath();
+            getPath.ShowDialog();
             dirPath = frmGetPath.Dirpath;
-            frmGetPath.Dispose();
+            getPath.Dispose();
             // An empty path means the dialog gave no folder. No files are written and the count
             // stays 0.
             if (dirPath != string.Empty)
@@ -86,20 +84,20 @@ namespace JalbeRel
                   if (dr == DialogResult.Yes)
                   {
                     File.Create(dirPath + "\\" + fileName).Dispose();
-                    removedNumber++;
+                    createdNumber++;
                   }
                 }
                 else
                 {
                   File.Create(dirPath + "\\" + fileName).Dispose();
-                  removedNumber++;
+                  createdNumber++;
                 }
               }
             }
           }
           // The status text is built even when the list produced no files, for example "0個のファイルを"
           // followed by the folder.
-          this.tssl01.Text = removedNumber.ToString() + "個のファイルを" + dirPath;
+          this.tssl01.Text = createdNumber.ToString() + "個のファイルを" + dirPath;
         }
         catch (PathTooLongException exception)
         {
@@ -111,7 +109,7 @@ namespace JalbeRel
           // The setting is cleared before rethrowing, so the next run takes the other branch
           // unless the static Dirpath is still set.
           Settings.Default.FilePath = string.Empty;
-          this.tssl01.Text = removedNumber.ToString() + "個のファイルを" + dirPath;
+          this.tssl01.Text = createdNumber.ToString() + "個のファイルを" + dirPath;
           throw;
         }
         catch (UnauthorizedAccessException ex)
@@ -122,7 +120,7 @@ namespace JalbeRel
             MessageBoxButtons.OK,
             MessageBoxIcon.Warning);
           // Files made before the denied one stay on disk, and the status count reflects them.
-          this.tssl01.Text = removedNumber.ToString() + "個のファイルを" + dirPath;
+          this.tssl01.Text = createdNumber.ToString() + "個のファイルを" + dirPath;
         }
       }
     }

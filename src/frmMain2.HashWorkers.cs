@@ -143,7 +143,7 @@ namespace JalbeRel
             return sb.ToString();
         }
 
-        private void bkwHash_DoWork(object sender, DoWorkEventArgs e)
+        private void bkwHashMD5_DoWork(object sender, DoWorkEventArgs e)
         {
             String FileName = e.Argument.ToString();
 
@@ -152,7 +152,7 @@ namespace JalbeRel
             byte[] Buf = new byte[0];
             int BufLen = 0;
             long TotalSize = 0;
-            long SizeNdone = 0;
+            long SizeDone = 0;
 
             using (FileStream FS = File.OpenRead(FileName))
             {
@@ -165,7 +165,7 @@ namespace JalbeRel
                     // finished file always reports 100 before the loop exits.
                     while (true)
                     {
-                        if (bkwHash.CancellationPending)
+                        if (bkwHashMD5.CancellationPending)
                         {
                             e.Cancel = (true);
                             break;
@@ -177,13 +177,13 @@ namespace JalbeRel
 
                         BufLen = FS.Read(Buf, 0, Buf.Length);
 
-                        SizeNdone += BufLen;
+                        SizeDone += BufLen;
 
                         Hash.TransformBlock(Buf, 0, BufLen, null, 0);
 
                         // An empty file has TotalSize 0, so it reports 100 directly instead of
                         // dividing by zero.
-                        bkwHash.ReportProgress(TotalSize > 0 ? (int)((double)SizeNdone / TotalSize * 100d) : 100);
+                        bkwHashMD5.ReportProgress(TotalSize > 0 ? (int)((double)SizeDone / TotalSize * 100d) : 100);
 
                         if (BufLen == 0) break;
 
@@ -199,7 +199,7 @@ namespace JalbeRel
 
         }
 
-        private void bkwHash_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        private void bkwHashMD5_ProgressChanged(object sender, ProgressChangedEventArgs e)
         {
             progressBar1.Invoke((MethodInvoker)delegate
             {
@@ -207,7 +207,7 @@ namespace JalbeRel
             });
         }
 
-        private void bkwHash_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private void bkwHashMD5_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             // Cancelled and Error are checked before e.Result is read, because BackgroundWorker
             // throws when Result is accessed on a cancelled or failed run.
@@ -250,7 +250,7 @@ namespace JalbeRel
             byte[] Buf = new byte[0];
             int BufLen = 0;
             long TotalSize = 0;
-            long SizeNdone = 0;
+            long SizeDone = 0;
 
             using (FileStream FS = File.OpenRead(FileName))
             {
@@ -272,11 +272,11 @@ namespace JalbeRel
 
                         BufLen = FS.Read(Buf, 0, Buf.Length);
 
-                        SizeNdone += BufLen;
+                        SizeDone += BufLen;
 
                         Hash.TransformBlock(Buf, 0, BufLen, null, 0);
 
-                        bkwHashSHA1.ReportProgress(TotalSize > 0 ? (int)((double)SizeNdone / TotalSize * 100d) : 100);
+                        bkwHashSHA1.ReportProgress(TotalSize > 0 ? (int)((double)SizeDone / TotalSize * 100d) : 100);
 
                         if (BufLen == 0) break;
 
@@ -375,7 +375,7 @@ namespace JalbeRel
 
         private void picboxRemove_MouseClick(object sender, MouseEventArgs e)
         {
-            var countitmesbfr = lstvFiles.Items.Count;
+            var countItemsBefore = lstvFiles.Items.Count;
             // This only sets a status message and does not return. The confirmation dialog below
             // still appears whenever the list has any items.
             if (lstvFiles.CheckedItems.Count == 0)
@@ -411,7 +411,7 @@ namespace JalbeRel
                     tssl02.Text = "Count: " + lstvFiles.Items.Count.ToString();
                     // The removed count is the difference between the item counts taken before and
                     // after removal.
-                    tssl01.Text = (countitmesbfr - lstvFiles.Items.Count).ToString() + " items removed.";
+                    tssl01.Text = (countItemsBefore - lstvFiles.Items.Count).ToString() + " items removed.";
                 }
             }
         }

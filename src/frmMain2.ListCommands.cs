@@ -17,8 +17,8 @@ namespace JalbeRel
         private void picboxSearch_Click(object sender, EventArgs e)
         {
             this.lstvFiles.SelectedItems.Clear();
-            frmSearch lstfrm = new frmSearch();
-            lstfrm.ShowDialog(this);
+            frmSearch search = new frmSearch();
+            search.ShowDialog(this);
             frmMain2_Activated(this, EventArgs.Empty);
         }
 
@@ -88,10 +88,10 @@ namespace JalbeRel
         private void findToolStripMenuItem_Click(object sender, EventArgs e)
         {
             this.lstvFiles.SelectedItems.Clear();
-            frmSearch lstfrm = new frmSearch();
+            frmSearch search = new frmSearch();
             // Once the dialog closes, the Activated handler runs the search on whatever text the
             // dialog left in frmSearch.find.
-            lstfrm.ShowDialog(this);
+            search.ShowDialog(this);
             frmMain2_Activated(this, EventArgs.Empty);
         }
 
@@ -370,8 +370,8 @@ namespace JalbeRel
         private void aboutToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tssl01.Text = "";
-            frmAbout lstfrm = new frmAbout();
-            lstfrm.ShowDialog(this);
+            frmAbout about = new frmAbout();
+            about.ShowDialog(this);
         }
         private void tutorialToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -417,8 +417,8 @@ namespace JalbeRel
             string[] sCommandLineElements = Environment.GetCommandLineArgs();
             if (sCommandLineElements.Length > 1)
             {
-                string Paaath = Path.GetDirectoryName(string.Join(" ", sCommandLineElements, 1, sCommandLineElements.Length - 1));
-                this.txtPath.Text = Paaath;
+                string folderPath = Path.GetDirectoryName(string.Join(" ", sCommandLineElements, 1, sCommandLineElements.Length - 1));
+                this.txtPath.Text = folderPath;
                 // The folder and the extension come from the arguments joined with spaces. This
                 // covers a dropped path that was split on its spaces. When the first argument is a
                 // folder, the extension is usually empty.

@@ -55,31 +55,31 @@ namespace JalbeRel
         /// </summary>
         public void GetlistDrives()
         {
-            string[] drivers = Environment.GetLogicalDrives();
+            string[] drives = Environment.GetLogicalDrives();
             dirsTreeView.PathSeparator = Path.DirectorySeparatorChar.ToString();
 
-            foreach (string s in drivers)
+            foreach (string s in drives)
             {
-                DriveInfo driversInfo = new DriveInfo(s);
-                int images;
-                switch (driversInfo.DriveType)
+                DriveInfo driveInfo = new DriveInfo(s);
+                int imageIndex;
+                switch (driveInfo.DriveType)
                 {
                     case DriveType.CDRom:
-                        images = 27;
+                        imageIndex = 27;
 
                         break;
                     case DriveType.Network:
-                        images = 26;
+                        imageIndex = 26;
 
                         break;
                     case DriveType.NoRootDirectory:
-                        images = 25;
+                        imageIndex = 25;
                         break;
                     case DriveType.Unknown:
-                        images = 24;
+                        imageIndex = 24;
                         break;
                     default:
-                        images = 25;
+                        imageIndex = 25;
                         break;
 
                 }
@@ -88,8 +88,8 @@ namespace JalbeRel
                 // The node text keeps only the drive letter and colon, for example "C:" from
                 // "C:\". The full root stays in Tag because BeforeExpand lists subfolders from
                 // Tag, not from the text.
-                TreeNode nodes = new TreeNode(s.Substring(0, Math.Min(2, s.Length)), images, images);
-                nodes.Tag = s;
+                TreeNode driveNode = new TreeNode(s.Substring(0, Math.Min(2, s.Length)), imageIndex, imageIndex);
+                driveNode.Tag = s;
 
                 
 
@@ -98,11 +98,11 @@ namespace JalbeRel
                 // Only ready drives get the "*" placeholder child. That child makes the node show
                 // an expander without reading the disk now. A drive that isn't ready, such as an
                 // empty CD drive, shows no expander.
-                if (driversInfo.IsReady == true)
+                if (driveInfo.IsReady == true)
                 {
-                    nodes.Nodes.Add("*"); // can add second node, but no need do so, becourse all drivers is in root folder
+                    driveNode.Nodes.Add("*"); // can add second node, but no need do so, becourse all drives is in root folder
                 }
-                dirsTreeView.Nodes.Add(nodes);
+                dirsTreeView.Nodes.Add(driveNode);
             }
         }
         
