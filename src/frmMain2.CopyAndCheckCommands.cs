@@ -49,7 +49,7 @@ namespace JalbeRel
                     {
                         // The text grows by repeated concatenation, so the cost rises with the
                         // square of the number of checked rows.
-                        FileNames = FileNames + item.SubItems[1].Text + "\r\n";
+                        FileNames = FileNames + item.SubItems[chFileName.Index].Text + "\r\n";
                     }
 
                     // Clipboard.SetText is only reached after at least one checked row has added
@@ -60,7 +60,7 @@ namespace JalbeRel
                 {
                     foreach (ListViewItem item in lstvFiles.CheckedItems)
                     {
-                        name = item.SubItems[1].Text;
+                        name = item.SubItems[chFileName.Index].Text;
                         // LastIndexOf returns -1 when there is no dot, so the ternary below keeps
                         // the whole name in that case.
                         int iExt = name.LastIndexOf('.');
@@ -88,7 +88,7 @@ namespace JalbeRel
                 string strCopyList = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    strCopyList = strCopyList + item.SubItems[2].Text + "\r\n";
+                    strCopyList = strCopyList + item.SubItems[chSize.Index].Text + "\r\n";
                 }
 
                 Clipboard.SetText(strCopyList);
@@ -107,7 +107,7 @@ namespace JalbeRel
                 string strCopyList = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    strCopyList = strCopyList + item.SubItems[3].Text + "\r\n";
+                    strCopyList = strCopyList + item.SubItems[chCRC32.Index].Text + "\r\n";
                 }
 
                 Clipboard.SetText(strCopyList);
@@ -126,7 +126,7 @@ namespace JalbeRel
                 string strCopyList = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    strCopyList = strCopyList + item.SubItems[4].Text + "\r\n";
+                    strCopyList = strCopyList + item.SubItems[chMD5.Index].Text + "\r\n";
                 }
 
                 Clipboard.SetText(strCopyList);
@@ -145,7 +145,7 @@ namespace JalbeRel
                 string strCopyList = "";
                 foreach (ListViewItem item in lstvFiles.CheckedItems)
                 {
-                    strCopyList = strCopyList + item.SubItems[5].Text + "\r\n";
+                    strCopyList = strCopyList + item.SubItems[chSHA1.Index].Text + "\r\n";
                 }
 
                 Clipboard.SetText(strCopyList);
@@ -159,7 +159,7 @@ namespace JalbeRel
             if (lstvFiles.SelectedItems.Count > 0)
             {
                 // Only the first selected row is used, even when several rows are selected.
-                string filename = lstvFiles.SelectedItems[0].SubItems[1].Text;
+                string filename = lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text;
 
                 if (txtPath.Text.Length > 0)
                 {
@@ -188,7 +188,7 @@ namespace JalbeRel
             {
                 // This uses the same first-row rule and path building as Open. Explorer's /select
                 // switch opens the parent folder with the file highlighted.
-                string filename = lstvFiles.SelectedItems[0].SubItems[1].Text;
+                string filename = lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text;
 
                 if (txtPath.Text.Length > 0)
                 {
@@ -324,7 +324,7 @@ namespace JalbeRel
                     // The CRC32 cell is compared to "Error" after every "X" has been removed from
                     // its text. A matching item ends the handler before any status text is set or
                     // any background work is started.
-                    if (lstvFiles.SelectedItems[0].SubItems[3].Text.Replace(@"X", "") == "Error")
+                    if (lstvFiles.SelectedItems[0].SubItems[chCRC32.Index].Text.Replace(@"X", "") == "Error")
                     {
                         tssl01.Text = "ERROR_CHECKSUM";
                         bkwCRC.Dispose();
@@ -333,8 +333,8 @@ namespace JalbeRel
 
                     if (HashRunning()) return;
 
-                    tssl01.Text = "CRC32:\t" + lstvFiles.SelectedItems[0].SubItems[1].Text + @" size:"
-                        + lstvFiles.SelectedItems[0].SubItems[2].Text;
+                    tssl01.Text = "CRC32:\t" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text + @" size:"
+                        + lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text;
 
                     // The row index is stored before the worker starts because the selection can
                     // change while the hash runs. The completion handler must write into the row
@@ -344,7 +344,7 @@ namespace JalbeRel
                     // Start computation of CRC32 in background thread.
                     bkwCRC.RunWorkerAsync(
 
-                        txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
+                        txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text);
                     // This return skips the NO_CHECKED_ITEMS message below once a worker has been
                     // started.
                     return;
@@ -368,7 +368,7 @@ namespace JalbeRel
                 if (lstvFiles.SelectedItems.Count > 0)
                 {
                     // This uses the same "Error" rule as CRC32, applied to the MD5 column 4.
-                    if (lstvFiles.SelectedItems[0].SubItems[4].Text.Replace(@"X", "") == "Error")
+                    if (lstvFiles.SelectedItems[0].SubItems[chMD5.Index].Text.Replace(@"X", "") == "Error")
                     {
                         tssl01.Text = "ERROR_CHECKSUM";
                         bkwHashMD5.Dispose();
@@ -377,8 +377,8 @@ namespace JalbeRel
 
                     if (HashRunning()) return;
 
-                    tssl01.Text = "MD5:\t\t" + lstvFiles.SelectedItems[0].SubItems[1].Text +
-                        @" size:" + lstvFiles.SelectedItems[0].SubItems[2].Text;
+                    tssl01.Text = "MD5:\t\t" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text +
+                        @" size:" + lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text;
 
                     // Remember the row so the MD5 result lands on the right item.
                     SelectedIteminList = lstvFiles.SelectedIndices[0]; //index of the selected item
@@ -386,7 +386,7 @@ namespace JalbeRel
                     // Start computation of MD5 in background thread.
                     bkwHashMD5.RunWorkerAsync(
 
-                    txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
+                    txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text);
                     return;
                 }
             }
@@ -407,7 +407,7 @@ namespace JalbeRel
                 if (lstvFiles.SelectedItems.Count > 0)
                 {
                     // This uses the same "Error" rule, applied to the SHA-1 column 5.
-                    if (lstvFiles.SelectedItems[0].SubItems[5].Text.Replace(@"X", "") == "Error")
+                    if (lstvFiles.SelectedItems[0].SubItems[chSHA1.Index].Text.Replace(@"X", "") == "Error")
                     {
                         tssl01.Text = "ERROR_CHECKSUM";
                         bkwHashSHA1.Dispose();
@@ -416,8 +416,8 @@ namespace JalbeRel
 
                     if (HashRunning()) return;
 
-                    tssl01.Text = "SHA-1:\t\t" + lstvFiles.SelectedItems[0].SubItems[1].Text + 
-                        @" size:" + lstvFiles.SelectedItems[0].SubItems[2].Text;
+                    tssl01.Text = "SHA-1:\t\t" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text + 
+                        @" size:" + lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text;
 
                     // Remember the row so the SHA-1 result lands on the right item.
                     SelectedIteminList = lstvFiles.SelectedIndices[0]; //index of the selected item
@@ -425,7 +425,7 @@ namespace JalbeRel
                     // Start computation of SHA-1 in background thread.
                     bkwHashSHA1.RunWorkerAsync(
 
-                        txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
+                        txtPath.Text.Trim() + @"\" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text);
                     return;
                 }
             }
@@ -456,10 +456,10 @@ namespace JalbeRel
                     // These values are stored in fields before the compare window is created, so
                     // that window can read the selected file's name and hashes. Hashes that have
                     // not been computed are passed as empty strings.
-                    fileName = lstvFiles.SelectedItems[0].SubItems[1].Text;
-                    fileCRC32 = lstvFiles.SelectedItems[0].SubItems[3].Text;
-                    fileMD5 = lstvFiles.SelectedItems[0].SubItems[4].Text;
-                    fileSHA1 = lstvFiles.SelectedItems[0].SubItems[5].Text;
+                    fileName = lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text;
+                    fileCRC32 = lstvFiles.SelectedItems[0].SubItems[chCRC32.Index].Text;
+                    fileMD5 = lstvFiles.SelectedItems[0].SubItems[chMD5.Index].Text;
+                    fileSHA1 = lstvFiles.SelectedItems[0].SubItems[chSHA1.Index].Text;
 
                     frmHASHCompare frm = new frmHASHCompare();
                     frm.ShowDialog();

@@ -173,7 +173,7 @@ namespace JalbeRel
                     // The text is written to the row captured in SelectedIteminList when the job
                     // started. A change of selection while hashing does not move the result to
                     // another row.
-                    lstvFiles.Items[SelectedIteminList].SubItems[3].Text = Convert.ToString(e.Result);
+                    lstvFiles.Items[SelectedIteminList].SubItems[chCRC32.Index].Text = Convert.ToString(e.Result);
 
                 });
                 
@@ -198,18 +198,18 @@ namespace JalbeRel
             if (lstvFiles.Items.Count > 0 && lstvFiles.SelectedItems.Count > 0) {
 
                 if (CopyExtentionsOrNot()) { //Copy withExtentions
-                    Clipboard.SetText(lstvFiles.SelectedItems[0].SubItems[1].Text + "   -   " + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    Clipboard.SetText(lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text + "   -   " + lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text);
                 }
                 else //Copy WithoutExtentions
                 {
-                    var fullName = lstvFiles.SelectedItems[0].SubItems[1].Text;
+                    var fullName = lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text;
                     // The text after the last dot is treated as the extension. A name with no dot
                     // is copied whole, and a name like ".gitignore" becomes empty.
                     var lastDotIndex = fullName.LastIndexOf('.');
                     if (lastDotIndex < 0)
                         lastDotIndex = fullName.Length;
 
-                    Clipboard.SetText(fullName.Substring(0, lastDotIndex) + "   -   " + lstvFiles.SelectedItems[0].SubItems[2].Text);
+                    Clipboard.SetText(fullName.Substring(0, lastDotIndex) + "   -   " + lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text);
                 }                    
                   
                 tssl01.Text = "Copied !";
@@ -229,7 +229,7 @@ namespace JalbeRel
                     {
                         // Each marked file goes on its own line as "name   -   size". The size
                         // comes from the third column.
-                        strCopyList = strCopyList + item.SubItems[1].Text + "   -   " + item.SubItems[2].Text + Environment.NewLine;
+                        strCopyList = strCopyList + item.SubItems[chFileName.Index].Text + "   -   " + item.SubItems[chSize.Index].Text + Environment.NewLine;
                     }
                     Clipboard.SetText(strCopyList);
                 }
@@ -237,11 +237,11 @@ namespace JalbeRel
                 {
                     foreach (ListViewItem item in lstvFiles.CheckedItems)
                     {
-                        strName = item.SubItems[1].Text;
+                        strName = item.SubItems[chFileName.Index].Text;
                         var lastDotIndex = strName.LastIndexOf('.');
                         if (lastDotIndex < 0)
                             lastDotIndex = strName.Length;
-                        strCopyList = strCopyList + strName.Substring(0, lastDotIndex) + "   -   " + item.SubItems[2].Text + Environment.NewLine;
+                        strCopyList = strCopyList + strName.Substring(0, lastDotIndex) + "   -   " + item.SubItems[chSize.Index].Text + Environment.NewLine;
                     }
                     Clipboard.SetText(strCopyList);
                 }               
@@ -260,7 +260,7 @@ namespace JalbeRel
                 {
                     // A "CRC32: " suffix, if the name has one, is removed before the text is
                     // compared with "DIRECTORY".
-                    if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nCRC32: ", "") == "DIRECTORY")
+                    if (lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text.Replace("\r\nCRC32: ", "") == "DIRECTORY")
                     {
                         tssl01.Text = "Selected Item can'be count !";
                         bkwCRC.Dispose();
@@ -269,13 +269,13 @@ namespace JalbeRel
 
                     if (HashRunning()) return;
 
-                    tssl01.Text = "Counting. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
+                    tssl01.Text = "Counting. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text + " - " + lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text;
 
                     // The index is stored before the worker starts, so the completed handler knows
                     // which row to update.
                     SelectedIteminList = lstvFiles.SelectedIndices[0];
 
-                    bkwCRC.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
+                    bkwCRC.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text);
                     return;
                 }             
             }
@@ -288,7 +288,7 @@ namespace JalbeRel
 
                 if (lstvFiles.SelectedItems.Count > 0)
                 {
-                    if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nMD5: ", "") == "DIRECTORY")
+                    if (lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text.Replace("\r\nMD5: ", "") == "DIRECTORY")
                     {
                         tssl01.Text = "Selected Item can'be count !";
                         bkwHashMD5.Dispose();
@@ -297,11 +297,11 @@ namespace JalbeRel
 
                     if (HashRunning()) return;
 
-                    tssl01.Text = "Counting MD5. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
+                    tssl01.Text = "Counting MD5. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text + " - " + lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text;
 
                     SelectedIteminList = lstvFiles.SelectedIndices[0];
 
-                    bkwHashMD5.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
+                    bkwHashMD5.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text);
                     return;
                 }                
             }
@@ -314,7 +314,7 @@ namespace JalbeRel
 
                 if (lstvFiles.SelectedItems.Count > 0)
                 {
-                    if (lstvFiles.SelectedItems[0].SubItems[1].Text.Replace("\r\nMD5: ", "") == "DIRECTORY")
+                    if (lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text.Replace("\r\nMD5: ", "") == "DIRECTORY")
                     {
                         tssl01.Text = "Selected Item can'be count !";
                         bkwHashSHA1.Dispose();
@@ -323,11 +323,11 @@ namespace JalbeRel
 
                     if (HashRunning()) return;
 
-                    tssl01.Text = "Counting SHA-1. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[1].Text + " - " + lstvFiles.SelectedItems[0].SubItems[2].Text;
+                    tssl01.Text = "Counting SHA-1. Please wait for : " + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text + " - " + lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text;
 
                     SelectedIteminList = lstvFiles.SelectedIndices[0];
 
-                    bkwHashSHA1.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[1].Text);
+                    bkwHashSHA1.RunWorkerAsync(txtPath.Text.Trim() + "\\" + lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text);
                     return;
                 }                
             }
@@ -464,7 +464,7 @@ namespace JalbeRel
                     {
                         // The link is the base URL from FrmGetLink followed by the file name,
                         // escaped. A cancelled dialog returned above, leaving the clipboard as it was.
-                        strCopyList = strCopyList + Uri.EscapeUriString(FrmGetLink.CustomURL + item.SubItems[1].Text) + Environment.NewLine;
+                        strCopyList = strCopyList + Uri.EscapeUriString(FrmGetLink.CustomURL + item.SubItems[chFileName.Index].Text) + Environment.NewLine;
                     }
                                    
 

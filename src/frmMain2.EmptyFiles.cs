@@ -24,7 +24,7 @@ namespace JalbeRel
         List<string> fileNames = new List<string>();
         foreach (ListViewItem lvi in this.lstvFiles.Items)
         {
-          fileNames.Add(lvi.SubItems[1].Text);
+          fileNames.Add(lvi.SubItems[chFileName.Index].Text);
         }
 
         try

@@ -34,9 +34,9 @@ namespace JalbeRel
                 {
                     foreach (ListViewItem m_item in lstvFiles.Items)
                     {
-                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), "")))
+                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[chFileName.Index].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[chFileName.Index].Text), "")))
                         {
-                            Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), ""));
+                            Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[chFileName.Index].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[chFileName.Index].Text), ""));
                             // Counts only folders this run asked to create, so folders that
                             // already existed are not counted.
                             i = i + 1;
@@ -64,9 +64,9 @@ namespace JalbeRel
                 {
                     foreach (ListViewItem m_item in lstvFiles.CheckedItems)
                     {
-                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), "")))
+                        if (!Directory.Exists(txtPath.Text + "\\" + m_item.SubItems[chFileName.Index].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[chFileName.Index].Text), "")))
                         {
-                            Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[1].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[1].Text), ""));
+                            Directory.CreateDirectory(txtPath.Text + "\\" + m_item.SubItems[chFileName.Index].Text.Replace("." + GetExtentionsFromString(m_item.SubItems[chFileName.Index].Text), ""));
                             i = i + 1;
                         }
                     }
@@ -102,7 +102,7 @@ namespace JalbeRel
                 string oneFolder = txtFolderName.Text.Trim();
                 foreach (ListViewItem m_item in items)
                 {
-                    string name = m_item.SubItems[1].Text;
+                    string name = m_item.SubItems[chFileName.Index].Text;
                     string folder = name.Replace("." + GetExtentionsFromString(name), "");
                     if (chboxMoveAllToOne.Checked == true)
                     {

@@ -109,7 +109,7 @@ namespace JalbeRel
                 // shown and the column keeps its old text.
                 lstvFiles.Invoke((MethodInvoker)delegate {
                     // Running on the UI thread
-                    lstvFiles.Items[SelectedIteminList].SubItems[3].Text = hash;
+                    lstvFiles.Items[SelectedIteminList].SubItems[chCRC32.Index].Text = hash;
                 });
             }
             catch (Exception ex)
@@ -224,7 +224,7 @@ namespace JalbeRel
                 tssl01.Text = "MD5 Hashed";
                 // This worker's result is written into column 4 of the row at SelectedIteminList.
                 // That index must still point at the same row when the worker finishes.
-                lstvFiles.Items[SelectedIteminList].SubItems[4].Text = e.Result.ToString();
+                lstvFiles.Items[SelectedIteminList].SubItems[chMD5.Index].Text = e.Result.ToString();
             }
 
             progressBar1.Value = 0;
@@ -312,7 +312,7 @@ namespace JalbeRel
                 tssl01.Text = "SHA1 Calcuted";
                 // Column 5 of the row at SelectedIteminList receives the SHA1 text. That row index
                 // must still be valid when the worker completes.
-                lstvFiles.Items[SelectedIteminList].SubItems[5].Text = e.Result.ToString();
+                lstvFiles.Items[SelectedIteminList].SubItems[chSHA1.Index].Text = e.Result.ToString();
             }
 
             progressBar1.Value = 0;
@@ -401,7 +401,7 @@ namespace JalbeRel
                     //recalcute total size
                     foreach (ListViewItem item in lstvFiles.Items)
                     {
-                        Totalsizeinlist += (new FileInfo(txtPath.Text + @"\" + item.SubItems[1].Text).Length);
+                        Totalsizeinlist += (new FileInfo(txtPath.Text + @"\" + item.SubItems[chFileName.Index].Text).Length);
                     }
 
                     tsslTotalSize.Text = "Total: " + GetSizeReadable(Totalsizeinlist);

@@ -30,7 +30,7 @@ namespace JalbeRel
             for (int i = 0; i < lstvFiles.Items.Count; i++)
             {
                 // The compare lowercases the item text; frmSearch stores the term lowercased too.
-                if (lstvFiles.Items[i].SubItems[1].Text.ToLower().Contains(frmSearch.find))
+                if (lstvFiles.Items[i].SubItems[chFileName.Index].Text.ToLower().Contains(frmSearch.find))
                 {
                     lstvFiles.Items[i].Selected = true;
                     // SelectedItems was cleared before the dialog opened, so the item selected
@@ -72,7 +72,7 @@ namespace JalbeRel
             {
                 for (int i = (FindNext + 1); i < lstvFiles.Items.Count; i++)
                 {
-                    if (lstvFiles.Items[i].SubItems[1].Text.ToLower().Contains(findnxt))
+                    if (lstvFiles.Items[i].SubItems[chFileName.Index].Text.ToLower().Contains(findnxt))
                     {
                         lstvFiles.Items[i].Selected = true;
                         FindNext = lstvFiles.SelectedIndices[0];
@@ -201,7 +201,7 @@ namespace JalbeRel
                     }
                     foreach (ListViewItem lstitemcount in this.lstvFiles.Items)
                     {
-                        Totalsizeinlist = Totalsizeinlist + new FileInfo(this.txtPath.Text + "\\" + lstitemcount.SubItems[1].Text).Length;
+                        Totalsizeinlist = Totalsizeinlist + new FileInfo(this.txtPath.Text + "\\" + lstitemcount.SubItems[chFileName.Index].Text).Length;
                     }
                     tsslTotalSize.Text = "Size: " + GetSizeReadable(Totalsizeinlist);
                     RecountListItems();
@@ -227,11 +227,11 @@ namespace JalbeRel
                     // The checks only confirm that the list has items, not that one is selected.
                     // SelectedItems[0] expects at least one selection here and in the other copy
                     // handlers.
-                    Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[1].Text);
+                    Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text);
                 }
                 else
                 {
-                    string copyName = this.lstvFiles.SelectedItems[0].SubItems[1].Text;
+                    string copyName = this.lstvFiles.SelectedItems[0].SubItems[chFileName.Index].Text;
                     int lastDotIndex = copyName.LastIndexOf('.');
                     if (lastDotIndex < 0)
                     {
@@ -250,7 +250,7 @@ namespace JalbeRel
             {
                 // Column indices used by the copy handlers: 1 is the file name, 2 the size, 3
                 // CRC32, 4 MD5 and 5 SHA1.
-                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[2].Text);
+                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[chSize.Index].Text);
                 tssl01.Text = "Size: Copied.";
             }
         }
@@ -260,7 +260,7 @@ namespace JalbeRel
             tssl01.Text = "";
             if (lstvFiles.Items.Count > 0)
             {
-                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[3].Text);
+                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[chCRC32.Index].Text);
                 tssl01.Text = "CRC32: Copied.";
             }
         }
@@ -270,7 +270,7 @@ namespace JalbeRel
             tssl01.Text = "";
             if (lstvFiles.Items.Count > 0)
             {
-                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[4].Text);
+                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[chMD5.Index].Text);
                 tssl01.Text = "MD5: Copied.";
             }
         }
@@ -280,7 +280,7 @@ namespace JalbeRel
             tssl01.Text = "";
             if (lstvFiles.Items.Count > 0)
             {
-                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[5].Text);
+                Clipboard.SetText(this.lstvFiles.SelectedItems[0].SubItems[chSHA1.Index].Text);
                 tssl01.Text = "SHA1: Copied.";
             }
         }
@@ -391,8 +391,8 @@ namespace JalbeRel
 
         private void txtExtentions_KeyPress(object sender, KeyPressEventArgs e)
         {
-            // Enter (character 13) reloads the list with the extensions typed so far.
-            if (e.KeyChar == 13)
+            // Enter reloads the list with the extensions typed so far.
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 OpenFilesFromDir();
             }

@@ -380,7 +380,7 @@ namespace JalbeRel
             int i = 0;
             while (i < lstvFiles.Items.Count)
             {
-                lstvFiles.Items[i].SubItems[0].Text = (i + 1).ToString();
+                lstvFiles.Items[i].SubItems[chRank.Index].Text = (i + 1).ToString();
                 i = i + 1;
             }
 
